@@ -47,7 +47,8 @@ namespace FacturaElectronica.Tests
 			Assert.Equal( ("EAN", "7790001", "UPD"), (linea2.gxTpr_Detcoditems.Item( 1 ).gxTpr_Dettpocod, linea2.gxTpr_Detcoditems.Item( 1 ).gxTpr_Detcod, linea2.gxTpr_Detcoditems.Item( 1 ).gxTpr_Mode) );
 			Assert.Empty( linea2.gxTpr_Detsubdescuentos );
 			Assert.Equal( 2, linea1.gxTpr_Detsubdescuentos.Count );
-			Assert.Equal( ((short)1, 5.25m, (short)0), (linea1.gxTpr_Detsubdescuentos.Item( 1 ).gxTpr_Detdesctipo, linea1.gxTpr_Detsubdescuentos.Item( 1 ).gxTpr_Detdescval, linea1.gxTpr_Detsubdescuentos.Item( 1 ).gxTpr_Detdescval_N) );
+			SdtFacturaElectronica_Detalle_DETSubDescuentos descuento = linea1.gxTpr_Detsubdescuentos.Item( 1 );
+			Assert.Equal( ((short)1, 5.25m, 5.25m, (short)0), (descuento.gxTpr_Detdesctipo, descuento.gxTpr_Detdescval, descuento.gxTpr_Detdescval_Z, descuento.gxTpr_Detdescval_N) );
 			Assert.Equal( (short)1, linea1.gxTpr_Detsubdescuentos.Item( 2 ).gxTpr_Detdescval_N );
 		}
 

@@ -208,6 +208,7 @@ namespace GeneXus.Data.NTier
 
 	public class ForEachCursor : Cursor
 	{
+		private SqliteCommand cmd;
 		private SqliteDataReader reader;
 
 		public ForEachCursor( CursorDef def ) : base( def )
@@ -217,7 +218,8 @@ namespace GeneXus.Data.NTier
 		public override void Execute( IGxDataStore ds, IDataStoreHelper helper, int cursor, Object[] parms, Object[] buf )
 		{
 			Close( );
-			if ( ! Locked( ( ) => reader = Command( ds, helper, cursor, parms ).ExecuteReader( ) ) )
+			cmd = Command( ds, helper, cursor, parms );
+			if ( ! Locked( ( ) => reader = cmd.ExecuteReader( ) ) )
 			{
 				ReadNext( helper, cursor, buf );
 			}
@@ -241,6 +243,8 @@ namespace GeneXus.Data.NTier
 		{
 			reader?.Dispose( );
 			reader = null;
+			cmd?.Dispose( );
+			cmd = null;
 		}
 	}
 
@@ -252,9 +256,10 @@ namespace GeneXus.Data.NTier
 
 		public override void Execute( IGxDataStore ds, IDataStoreHelper helper, int cursor, Object[] parms, Object[] buf )
 		{
+			using SqliteCommand cmd = Command( ds, helper, cursor, parms );
 			try
 			{
-				if ( ! Locked( ( ) => Command( ds, helper, cursor, parms ).ExecuteNonQuery( ) ) )
+				if ( ! Locked( ( ) => cmd.ExecuteNonQuery( ) ) )
 				{
 					Status = 0;
 				}
