@@ -162,6 +162,18 @@ namespace GeneXus.Programs
 			ScanKeyEnd0173( ) ;
 		}
 
+		/// <summary>
+		/// Deletes the invoice that the SDT holds as Load left it, with all its rows. The work stays in the
+		/// caller's transaction; a locked or changed header leaves its message in GetMessages.
+		/// </summary>
+		public void Delete( )
+		{
+			AnyError = 0;
+			RowToVars73( bcFacturaElectronica, 0) ;
+			Gx_mode = "DLT";
+			Delete0173( ) ;
+		}
+
 		public msglist GetMessages( )
 		{
 			return GX_msglist;
@@ -578,6 +590,286 @@ namespace GeneXus.Programs
 			BC0001117_n247FERechazoEEGlosa = new bool[] {false} ;
 			BC0001117_A302FERechazoEEDescripcion = new string[] {""} ;
 			BC0001117_n302FERechazoEEDescripcion = new bool[] {false} ;
+			BC000134_A2FEFechaAlta = new DateTime[] {DateTime.MinValue} ;
+			BC000134_A3FECabId = new long[1] ;
+			BC000134_A4FEIDDocTipoCFE = new short[1] ;
+			BC000134_n4FEIDDocTipoCFE = new bool[] {false} ;
+			BC000134_A5FEIDDocSerie = new string[] {""} ;
+			BC000134_n5FEIDDocSerie = new bool[] {false} ;
+			BC000134_A6FEIDDocNro = new long[1] ;
+			BC000134_n6FEIDDocNro = new bool[] {false} ;
+			BC000134_A7FEIDDocFchEmis = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n7FEIDDocFchEmis = new bool[] {false} ;
+			BC000134_A8FEIDDocTipoTraslado = new short[1] ;
+			BC000134_n8FEIDDocTipoTraslado = new bool[] {false} ;
+			BC000134_A9FEIDDocPeriodoDesde = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n9FEIDDocPeriodoDesde = new bool[] {false} ;
+			BC000134_A10FEIDDocPeriodoHasta = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n10FEIDDocPeriodoHasta = new bool[] {false} ;
+			BC000134_A11FEIDDocMntBruto = new short[1] ;
+			BC000134_n11FEIDDocMntBruto = new bool[] {false} ;
+			BC000134_A12FEIDDocFmaPago = new short[1] ;
+			BC000134_n12FEIDDocFmaPago = new bool[] {false} ;
+			BC000134_A13FEIDDocFchVenc = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n13FEIDDocFchVenc = new bool[] {false} ;
+			BC000134_A311FEIDDocClauVenta = new string[] {""} ;
+			BC000134_n311FEIDDocClauVenta = new bool[] {false} ;
+			BC000134_A312FEIDDocModVenta = new short[1] ;
+			BC000134_n312FEIDDocModVenta = new bool[] {false} ;
+			BC000134_A313FEIDDocViaTransp = new short[1] ;
+			BC000134_n313FEIDDocViaTransp = new bool[] {false} ;
+			BC000134_A14FEEMIRUCEmisor = new long[1] ;
+			BC000134_n14FEEMIRUCEmisor = new bool[] {false} ;
+			BC000134_A15FEEMIRznSoc = new string[] {""} ;
+			BC000134_n15FEEMIRznSoc = new bool[] {false} ;
+			BC000134_A16FEEMINomComercial = new string[] {""} ;
+			BC000134_n16FEEMINomComercial = new bool[] {false} ;
+			BC000134_A17FEEMIGiroEmis = new string[] {""} ;
+			BC000134_n17FEEMIGiroEmis = new bool[] {false} ;
+			BC000134_A19FEEMICorreoEmisor = new string[] {""} ;
+			BC000134_n19FEEMICorreoEmisor = new bool[] {false} ;
+			BC000134_A20FEEMIEmiSucursal = new string[] {""} ;
+			BC000134_n20FEEMIEmiSucursal = new bool[] {false} ;
+			BC000134_A21FEEMICdgDGISucur = new short[1] ;
+			BC000134_n21FEEMICdgDGISucur = new bool[] {false} ;
+			BC000134_A22FEEMIDomFiscal = new string[] {""} ;
+			BC000134_n22FEEMIDomFiscal = new bool[] {false} ;
+			BC000134_A23FEEMICiudad = new string[] {""} ;
+			BC000134_n23FEEMICiudad = new bool[] {false} ;
+			BC000134_A24FEEMIDepartamento = new string[] {""} ;
+			BC000134_n24FEEMIDepartamento = new bool[] {false} ;
+			BC000134_A25FERECTipoDocRecep = new short[1] ;
+			BC000134_n25FERECTipoDocRecep = new bool[] {false} ;
+			BC000134_A26FERECCodPaisRecep = new string[] {""} ;
+			BC000134_n26FERECCodPaisRecep = new bool[] {false} ;
+			BC000134_A27FERECDocRecep = new string[] {""} ;
+			BC000134_n27FERECDocRecep = new bool[] {false} ;
+			BC000134_A28FERECRznSocRecep = new string[] {""} ;
+			BC000134_n28FERECRznSocRecep = new bool[] {false} ;
+			BC000134_A29FERECDirRecep = new string[] {""} ;
+			BC000134_n29FERECDirRecep = new bool[] {false} ;
+			BC000134_A30FERECCiudadRecep = new string[] {""} ;
+			BC000134_n30FERECCiudadRecep = new bool[] {false} ;
+			BC000134_A31FERECDeptoRecep = new string[] {""} ;
+			BC000134_n31FERECDeptoRecep = new bool[] {false} ;
+			BC000134_A296FERECPaisRecep = new string[] {""} ;
+			BC000134_n296FERECPaisRecep = new bool[] {false} ;
+			BC000134_A32FERECCP = new int[1] ;
+			BC000134_n32FERECCP = new bool[] {false} ;
+			BC000134_A33FERECInfoAdicional = new string[] {""} ;
+			BC000134_n33FERECInfoAdicional = new bool[] {false} ;
+			BC000134_A297FERECLugarDestEnt = new string[] {""} ;
+			BC000134_n297FERECLugarDestEnt = new bool[] {false} ;
+			BC000134_A298FERECCompraId = new string[] {""} ;
+			BC000134_n298FERECCompraId = new bool[] {false} ;
+			BC000134_A34FETOTTpoMoneda = new string[] {""} ;
+			BC000134_n34FETOTTpoMoneda = new bool[] {false} ;
+			BC000134_A35FETOTTpoCambio = new decimal[1] ;
+			BC000134_n35FETOTTpoCambio = new bool[] {false} ;
+			BC000134_A36FETOTMntNoGrv = new decimal[1] ;
+			BC000134_n36FETOTMntNoGrv = new bool[] {false} ;
+			BC000134_A37FETOTMntExpoyAsim = new decimal[1] ;
+			BC000134_n37FETOTMntExpoyAsim = new bool[] {false} ;
+			BC000134_A38FETOTMntImpuestoPerc = new decimal[1] ;
+			BC000134_n38FETOTMntImpuestoPerc = new bool[] {false} ;
+			BC000134_A39FETOTMntIVaenSusp = new decimal[1] ;
+			BC000134_n39FETOTMntIVaenSusp = new bool[] {false} ;
+			BC000134_A40FETOTMntNetoIvaTasaMin = new decimal[1] ;
+			BC000134_n40FETOTMntNetoIvaTasaMin = new bool[] {false} ;
+			BC000134_A41FETOTMntNetoIVATasaBasica = new decimal[1] ;
+			BC000134_n41FETOTMntNetoIVATasaBasica = new bool[] {false} ;
+			BC000134_A42FETOTMntNetoIVAOtra = new decimal[1] ;
+			BC000134_n42FETOTMntNetoIVAOtra = new bool[] {false} ;
+			BC000134_A43FETOTIVATasaMin = new decimal[1] ;
+			BC000134_n43FETOTIVATasaMin = new bool[] {false} ;
+			BC000134_A44FETOTIVATasaBasica = new decimal[1] ;
+			BC000134_n44FETOTIVATasaBasica = new bool[] {false} ;
+			BC000134_A45FETOTMntIVATasaMin = new decimal[1] ;
+			BC000134_n45FETOTMntIVATasaMin = new bool[] {false} ;
+			BC000134_A46FETOTMntIVATasaBasica = new decimal[1] ;
+			BC000134_n46FETOTMntIVATasaBasica = new bool[] {false} ;
+			BC000134_A47FETOTMntIVAOtra = new decimal[1] ;
+			BC000134_n47FETOTMntIVAOtra = new bool[] {false} ;
+			BC000134_A48FETOTMntTotal = new decimal[1] ;
+			BC000134_n48FETOTMntTotal = new bool[] {false} ;
+			BC000134_A49FETOTMntTotRetenido = new decimal[1] ;
+			BC000134_n49FETOTMntTotRetenido = new bool[] {false} ;
+			BC000134_A50FETOTCantLinDet = new short[1] ;
+			BC000134_n50FETOTCantLinDet = new bool[] {false} ;
+			BC000134_A54FETOTMontoNF = new decimal[1] ;
+			BC000134_n54FETOTMontoNF = new bool[] {false} ;
+			BC000134_A55FETOTMntPagar = new decimal[1] ;
+			BC000134_n55FETOTMntPagar = new bool[] {false} ;
+			BC000134_A102FECabTmstFirma = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n102FECabTmstFirma = new bool[] {false} ;
+			BC000134_A103FECabEstadoFactura = new string[] {""} ;
+			BC000134_n103FECabEstadoFactura = new bool[] {false} ;
+			BC000134_A224FECabAptaResumen = new bool[] {false} ;
+			BC000134_n224FECabAptaResumen = new bool[] {false} ;
+			BC000134_A104FECabFechaResumen = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n104FECabFechaResumen = new bool[] {false} ;
+			BC000134_A225FECabSuperaTope = new bool[] {false} ;
+			BC000134_n225FECabSuperaTope = new bool[] {false} ;
+			BC000134_A105FECAEDnro = new long[1] ;
+			BC000134_n105FECAEDnro = new bool[] {false} ;
+			BC000134_A106FECAEHnro = new long[1] ;
+			BC000134_n106FECAEHnro = new bool[] {false} ;
+			BC000134_A107FECAENA = new long[1] ;
+			BC000134_n107FECAENA = new bool[] {false} ;
+			BC000134_A108FECAEFA = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n108FECAEFA = new bool[] {false} ;
+			BC000134_A109FECAEFVD = new DateTime[] {DateTime.MinValue} ;
+			BC000134_n109FECAEFVD = new bool[] {false} ;
+			BC000134_A154FEError = new string[] {""} ;
+			BC000134_n154FEError = new bool[] {false} ;
+			BC000134_A156FEXMLFirmadoSinSobre = new string[] {""} ;
+			BC000134_n156FEXMLFirmadoSinSobre = new bool[] {false} ;
+			BC000134_A209FEXMLFirmadoSinSobreAdenda = new string[] {""} ;
+			BC000134_n209FEXMLFirmadoSinSobreAdenda = new bool[] {false} ;
+			BC000134_A340FENroOrdId = new long[1] ;
+			BC000134_n340FENroOrdId = new bool[] {false} ;
+			BC000134_A341FENroOrdIdEE = new long[1] ;
+			BC000134_n341FENroOrdIdEE = new bool[] {false} ;
+			BC000134_A179FEAdenda = new string[] {""} ;
+			BC000134_n179FEAdenda = new bool[] {false} ;
+			BC000134_A180FECorreoReceptor = new string[] {""} ;
+			BC000134_n180FECorreoReceptor = new bool[] {false} ;
+			BC000134_A231FEHash = new string[] {""} ;
+			BC000134_n231FEHash = new bool[] {false} ;
+			BC000134_A259FEQRLink = new string[] {""} ;
+			BC000134_n259FEQRLink = new bool[] {false} ;
+			BC000134_A232FEEstadoEntreEmpresas = new string[] {""} ;
+			BC000134_n232FEEstadoEntreEmpresas = new bool[] {false} ;
+			BC000134_A310FEFacturaEsExterna = new bool[] {false} ;
+			BC000134_n310FEFacturaEsExterna = new bool[] {false} ;
+			BC000134_A321FEFacturaIdUnico = new string[] {""} ;
+			BC000134_n321FEFacturaIdUnico = new bool[] {false} ;
+			BC000134_A324FEFacturaSincronizada = new short[1] ;
+			BC000134_n324FEFacturaSincronizada = new bool[] {false} ;
+			BC000134_A344FEFinInterfase = new bool[] {false} ;
+			BC000134_n344FEFinInterfase = new bool[] {false} ;
+			BC000134_A378FEIDUnico = new string[] {""} ;
+			BC000134_n378FEIDUnico = new bool[] {false} ;
+			BC000134_A384FERespuestaConfirmada = new bool[] {false} ;
+			BC000134_n384FERespuestaConfirmada = new bool[] {false} ;
+			BC000134_A315FEQRImageName = new string[] {""} ;
+			BC000134_n315FEQRImageName = new bool[] {false} ;
+			BC000134_A316FEQRImageType = new string[] {""} ;
+			BC000134_n316FEQRImageType = new bool[] {false} ;
+			BC000134_A1EmpresaId = new long[1] ;
+			BC000134_A157SobreId = new long[1] ;
+			BC000134_n157SobreId = new bool[] {false} ;
+			BC000134_A236SobreEEId = new long[1] ;
+			BC000134_n236SobreEEId = new bool[] {false} ;
+			BC000134_A314FEQRImage = new string[] {""} ;
+			BC000134_n314FEQRImage = new bool[] {false} ;
+			BC000126_A18FEEMITelefono = new string[] {""} ;
+			BC000124_A164TOTRetencPercepsId = new short[1] ;
+			BC000124_A52TOTCodRet = new string[] {""} ;
+			BC000124_n52TOTCodRet = new bool[] {false} ;
+			BC000124_A53TOTValRetPerc = new decimal[1] ;
+			BC000124_n53TOTValRetPerc = new bool[] {false} ;
+			BC000122_A56DETNroLinDet = new short[1] ;
+			BC000122_A59DETIndFact = new short[1] ;
+			BC000122_n59DETIndFact = new bool[] {false} ;
+			BC000122_A60DETIndAgenteResp = new string[] {""} ;
+			BC000122_n60DETIndAgenteResp = new bool[] {false} ;
+			BC000122_A61DETNomItem = new string[] {""} ;
+			BC000122_n61DETNomItem = new bool[] {false} ;
+			BC000122_A62DETDscItem = new string[] {""} ;
+			BC000122_n62DETDscItem = new bool[] {false} ;
+			BC000122_A63DETCantidad = new decimal[1] ;
+			BC000122_n63DETCantidad = new bool[] {false} ;
+			BC000122_A64DETUniMed = new string[] {""} ;
+			BC000122_n64DETUniMed = new bool[] {false} ;
+			BC000122_A65DETPrecioUnitario = new decimal[1] ;
+			BC000122_n65DETPrecioUnitario = new bool[] {false} ;
+			BC000122_A66DETDescuentoPct = new decimal[1] ;
+			BC000122_n66DETDescuentoPct = new bool[] {false} ;
+			BC000122_A67DETDescuentoMonto = new decimal[1] ;
+			BC000122_n67DETDescuentoMonto = new bool[] {false} ;
+			BC000122_A70DETRecargoPct = new decimal[1] ;
+			BC000122_n70DETRecargoPct = new bool[] {false} ;
+			BC000122_A71DETRecargoMnt = new decimal[1] ;
+			BC000122_n71DETRecargoMnt = new bool[] {false} ;
+			BC000122_A78DETMontoItem = new decimal[1] ;
+			BC000122_n78DETMontoItem = new bool[] {false} ;
+			BC000120_A165DETCodItemId = new short[1] ;
+			BC000120_A57DETTpoCod = new string[] {""} ;
+			BC000120_n57DETTpoCod = new bool[] {false} ;
+			BC000120_A58DETCod = new string[] {""} ;
+			BC000120_n58DETCod = new bool[] {false} ;
+			BC000118_A166DETDescId = new short[1] ;
+			BC000118_A68DETDescTipo = new short[1] ;
+			BC000118_n68DETDescTipo = new bool[] {false} ;
+			BC000118_A69DETDescVal = new decimal[1] ;
+			BC000118_n69DETDescVal = new bool[] {false} ;
+			BC000116_A167DetRecargoId = new short[1] ;
+			BC000116_A72DETRecargoTipo = new short[1] ;
+			BC000116_n72DETRecargoTipo = new bool[] {false} ;
+			BC000116_A73DETRecargoVal = new decimal[1] ;
+			BC000116_n73DETRecargoVal = new bool[] {false} ;
+			BC000114_A168DetRetPercId = new short[1] ;
+			BC000114_A74DETCodRet = new string[] {""} ;
+			BC000114_n74DETCodRet = new bool[] {false} ;
+			BC000114_A75DETTasa = new decimal[1] ;
+			BC000114_n75DETTasa = new bool[] {false} ;
+			BC000114_A76DETMntSujetoaRet = new decimal[1] ;
+			BC000114_n76DETMntSujetoaRet = new bool[] {false} ;
+			BC000114_A77DETValRetPerc = new decimal[1] ;
+			BC000114_n77DETValRetPerc = new bool[] {false} ;
+			BC000112_A79SUBNroSTI = new short[1] ;
+			BC000112_A80SUBGlosaSTI = new string[] {""} ;
+			BC000112_n80SUBGlosaSTI = new bool[] {false} ;
+			BC000112_A81SUBOrdenSTI = new short[1] ;
+			BC000112_n81SUBOrdenSTI = new bool[] {false} ;
+			BC000112_A82SUBValSubtotSTI = new decimal[1] ;
+			BC000112_n82SUBValSubtotSTI = new bool[] {false} ;
+			BC000110_A83DRGNroLinDR = new short[1] ;
+			BC000110_A84DRGTpoMovDR = new string[] {""} ;
+			BC000110_n84DRGTpoMovDR = new bool[] {false} ;
+			BC000110_A85DRGTpoDR = new short[1] ;
+			BC000110_n85DRGTpoDR = new bool[] {false} ;
+			BC000110_A86DRGCodDR = new short[1] ;
+			BC000110_n86DRGCodDR = new bool[] {false} ;
+			BC000110_A87DRGGlosaDR = new string[] {""} ;
+			BC000110_n87DRGGlosaDR = new bool[] {false} ;
+			BC000110_A88DRGValorDR = new decimal[1] ;
+			BC000110_n88DRGValorDR = new bool[] {false} ;
+			BC000110_A89DRGIndFactDR = new short[1] ;
+			BC000110_n89DRGIndFactDR = new bool[] {false} ;
+			BC00018_A90MPNroLinMP = new short[1] ;
+			BC00018_A91MPCodMP = new short[1] ;
+			BC00018_n91MPCodMP = new bool[] {false} ;
+			BC00018_A92MPGlosaMP = new string[] {""} ;
+			BC00018_n92MPGlosaMP = new bool[] {false} ;
+			BC00018_A93MPOrdenMP = new short[1] ;
+			BC00018_n93MPOrdenMP = new bool[] {false} ;
+			BC00018_A94MPValorPago = new decimal[1] ;
+			BC00018_n94MPValorPago = new bool[] {false} ;
+			BC00016_A95REFNroLinRef = new short[1] ;
+			BC00016_A96REFIndGlobal = new short[1] ;
+			BC00016_n96REFIndGlobal = new bool[] {false} ;
+			BC00016_A97REFTpoDocRef = new short[1] ;
+			BC00016_n97REFTpoDocRef = new bool[] {false} ;
+			BC00016_A98REFSerie = new string[] {""} ;
+			BC00016_n98REFSerie = new bool[] {false} ;
+			BC00016_A99REFNroCFERef = new long[1] ;
+			BC00016_n99REFNroCFERef = new bool[] {false} ;
+			BC00016_A100REFRazonRef = new string[] {""} ;
+			BC00016_n100REFRazonRef = new bool[] {false} ;
+			BC00016_A101REFFechaCFEref = new DateTime[] {DateTime.MinValue} ;
+			BC00016_n101REFFechaCFEref = new bool[] {false} ;
+			BC00014_A221FERechazoMotivo = new string[] {""} ;
+			BC00014_A222FERechazoGlosa = new string[] {""} ;
+			BC00014_n222FERechazoGlosa = new bool[] {false} ;
+			BC00014_A301FERechazoDescripcion = new string[] {""} ;
+			BC00014_n301FERechazoDescripcion = new bool[] {false} ;
+			BC00012_A246FERechazoEEMotivo = new string[] {""} ;
+			BC00012_A247FERechazoEEGlosa = new string[] {""} ;
+			BC00012_n247FERechazoEEGlosa = new bool[] {false} ;
+			BC00012_A302FERechazoEEDescripcion = new string[] {""} ;
+			BC00012_n302FERechazoEEDescripcion = new bool[] {false} ;
 			Object[][] buffers = new Object[116][];
 			buffers[38] = new Object[] {
 				BC000140_A2FEFechaAlta, BC000140_A3FECabId, BC000140_A4FEIDDocTipoCFE, BC000140_n4FEIDDocTipoCFE, BC000140_A5FEIDDocSerie, BC000140_n5FEIDDocSerie, BC000140_A6FEIDDocNro, BC000140_n6FEIDDocNro,
@@ -648,6 +940,76 @@ namespace GeneXus.Programs
 			};
 			buffers[115] = new Object[] {
 				BC0001117_A246FERechazoEEMotivo, BC0001117_A247FERechazoEEGlosa, BC0001117_n247FERechazoEEGlosa, BC0001117_A302FERechazoEEDescripcion, BC0001117_n302FERechazoEEDescripcion
+			};
+			buffers[32] = new Object[] {
+				BC000134_A2FEFechaAlta, BC000134_A3FECabId, BC000134_A4FEIDDocTipoCFE, BC000134_n4FEIDDocTipoCFE, BC000134_A5FEIDDocSerie, BC000134_n5FEIDDocSerie, BC000134_A6FEIDDocNro, BC000134_n6FEIDDocNro,
+				BC000134_A7FEIDDocFchEmis, BC000134_n7FEIDDocFchEmis, BC000134_A8FEIDDocTipoTraslado, BC000134_n8FEIDDocTipoTraslado, BC000134_A9FEIDDocPeriodoDesde, BC000134_n9FEIDDocPeriodoDesde, BC000134_A10FEIDDocPeriodoHasta, BC000134_n10FEIDDocPeriodoHasta,
+				BC000134_A11FEIDDocMntBruto, BC000134_n11FEIDDocMntBruto, BC000134_A12FEIDDocFmaPago, BC000134_n12FEIDDocFmaPago, BC000134_A13FEIDDocFchVenc, BC000134_n13FEIDDocFchVenc, BC000134_A311FEIDDocClauVenta, BC000134_n311FEIDDocClauVenta,
+				BC000134_A312FEIDDocModVenta, BC000134_n312FEIDDocModVenta, BC000134_A313FEIDDocViaTransp, BC000134_n313FEIDDocViaTransp, BC000134_A14FEEMIRUCEmisor, BC000134_n14FEEMIRUCEmisor, BC000134_A15FEEMIRznSoc, BC000134_n15FEEMIRznSoc,
+				BC000134_A16FEEMINomComercial, BC000134_n16FEEMINomComercial, BC000134_A17FEEMIGiroEmis, BC000134_n17FEEMIGiroEmis, BC000134_A19FEEMICorreoEmisor, BC000134_n19FEEMICorreoEmisor, BC000134_A20FEEMIEmiSucursal, BC000134_n20FEEMIEmiSucursal,
+				BC000134_A21FEEMICdgDGISucur, BC000134_n21FEEMICdgDGISucur, BC000134_A22FEEMIDomFiscal, BC000134_n22FEEMIDomFiscal, BC000134_A23FEEMICiudad, BC000134_n23FEEMICiudad, BC000134_A24FEEMIDepartamento, BC000134_n24FEEMIDepartamento,
+				BC000134_A25FERECTipoDocRecep, BC000134_n25FERECTipoDocRecep, BC000134_A26FERECCodPaisRecep, BC000134_n26FERECCodPaisRecep, BC000134_A27FERECDocRecep, BC000134_n27FERECDocRecep, BC000134_A28FERECRznSocRecep, BC000134_n28FERECRznSocRecep,
+				BC000134_A29FERECDirRecep, BC000134_n29FERECDirRecep, BC000134_A30FERECCiudadRecep, BC000134_n30FERECCiudadRecep, BC000134_A31FERECDeptoRecep, BC000134_n31FERECDeptoRecep, BC000134_A296FERECPaisRecep, BC000134_n296FERECPaisRecep,
+				BC000134_A32FERECCP, BC000134_n32FERECCP, BC000134_A33FERECInfoAdicional, BC000134_n33FERECInfoAdicional, BC000134_A297FERECLugarDestEnt, BC000134_n297FERECLugarDestEnt, BC000134_A298FERECCompraId, BC000134_n298FERECCompraId,
+				BC000134_A34FETOTTpoMoneda, BC000134_n34FETOTTpoMoneda, BC000134_A35FETOTTpoCambio, BC000134_n35FETOTTpoCambio, BC000134_A36FETOTMntNoGrv, BC000134_n36FETOTMntNoGrv, BC000134_A37FETOTMntExpoyAsim, BC000134_n37FETOTMntExpoyAsim,
+				BC000134_A38FETOTMntImpuestoPerc, BC000134_n38FETOTMntImpuestoPerc, BC000134_A39FETOTMntIVaenSusp, BC000134_n39FETOTMntIVaenSusp, BC000134_A40FETOTMntNetoIvaTasaMin, BC000134_n40FETOTMntNetoIvaTasaMin, BC000134_A41FETOTMntNetoIVATasaBasica, BC000134_n41FETOTMntNetoIVATasaBasica,
+				BC000134_A42FETOTMntNetoIVAOtra, BC000134_n42FETOTMntNetoIVAOtra, BC000134_A43FETOTIVATasaMin, BC000134_n43FETOTIVATasaMin, BC000134_A44FETOTIVATasaBasica, BC000134_n44FETOTIVATasaBasica, BC000134_A45FETOTMntIVATasaMin, BC000134_n45FETOTMntIVATasaMin,
+				BC000134_A46FETOTMntIVATasaBasica, BC000134_n46FETOTMntIVATasaBasica, BC000134_A47FETOTMntIVAOtra, BC000134_n47FETOTMntIVAOtra, BC000134_A48FETOTMntTotal, BC000134_n48FETOTMntTotal, BC000134_A49FETOTMntTotRetenido, BC000134_n49FETOTMntTotRetenido,
+				BC000134_A50FETOTCantLinDet, BC000134_n50FETOTCantLinDet, BC000134_A54FETOTMontoNF, BC000134_n54FETOTMontoNF, BC000134_A55FETOTMntPagar, BC000134_n55FETOTMntPagar, BC000134_A102FECabTmstFirma, BC000134_n102FECabTmstFirma,
+				BC000134_A103FECabEstadoFactura, BC000134_n103FECabEstadoFactura, BC000134_A224FECabAptaResumen, BC000134_n224FECabAptaResumen, BC000134_A104FECabFechaResumen, BC000134_n104FECabFechaResumen, BC000134_A225FECabSuperaTope, BC000134_n225FECabSuperaTope,
+				BC000134_A105FECAEDnro, BC000134_n105FECAEDnro, BC000134_A106FECAEHnro, BC000134_n106FECAEHnro, BC000134_A107FECAENA, BC000134_n107FECAENA, BC000134_A108FECAEFA, BC000134_n108FECAEFA,
+				BC000134_A109FECAEFVD, BC000134_n109FECAEFVD, BC000134_A154FEError, BC000134_n154FEError, BC000134_A156FEXMLFirmadoSinSobre, BC000134_n156FEXMLFirmadoSinSobre, BC000134_A209FEXMLFirmadoSinSobreAdenda, BC000134_n209FEXMLFirmadoSinSobreAdenda,
+				BC000134_A340FENroOrdId, BC000134_n340FENroOrdId, BC000134_A341FENroOrdIdEE, BC000134_n341FENroOrdIdEE, BC000134_A179FEAdenda, BC000134_n179FEAdenda, BC000134_A180FECorreoReceptor, BC000134_n180FECorreoReceptor,
+				BC000134_A231FEHash, BC000134_n231FEHash, BC000134_A259FEQRLink, BC000134_n259FEQRLink, BC000134_A232FEEstadoEntreEmpresas, BC000134_n232FEEstadoEntreEmpresas, BC000134_A310FEFacturaEsExterna, BC000134_n310FEFacturaEsExterna,
+				BC000134_A321FEFacturaIdUnico, BC000134_n321FEFacturaIdUnico, BC000134_A324FEFacturaSincronizada, BC000134_n324FEFacturaSincronizada, BC000134_A344FEFinInterfase, BC000134_n344FEFinInterfase, BC000134_A378FEIDUnico, BC000134_n378FEIDUnico,
+				BC000134_A384FERespuestaConfirmada, BC000134_n384FERespuestaConfirmada, BC000134_A315FEQRImageName, BC000134_n315FEQRImageName, BC000134_A316FEQRImageType, BC000134_n316FEQRImageType, BC000134_A1EmpresaId, BC000134_A157SobreId,
+				BC000134_n157SobreId, BC000134_A236SobreEEId, BC000134_n236SobreEEId, BC000134_A314FEQRImage, BC000134_n314FEQRImage
+			};
+			buffers[24] = new Object[] {
+				BC000126_A18FEEMITelefono
+			};
+			buffers[22] = new Object[] {
+				BC000124_A164TOTRetencPercepsId, BC000124_A52TOTCodRet, BC000124_n52TOTCodRet, BC000124_A53TOTValRetPerc, BC000124_n53TOTValRetPerc
+			};
+			buffers[20] = new Object[] {
+				BC000122_A56DETNroLinDet, BC000122_A59DETIndFact, BC000122_n59DETIndFact, BC000122_A60DETIndAgenteResp, BC000122_n60DETIndAgenteResp, BC000122_A61DETNomItem, BC000122_n61DETNomItem, BC000122_A62DETDscItem,
+				BC000122_n62DETDscItem, BC000122_A63DETCantidad, BC000122_n63DETCantidad, BC000122_A64DETUniMed, BC000122_n64DETUniMed, BC000122_A65DETPrecioUnitario, BC000122_n65DETPrecioUnitario, BC000122_A66DETDescuentoPct,
+				BC000122_n66DETDescuentoPct, BC000122_A67DETDescuentoMonto, BC000122_n67DETDescuentoMonto, BC000122_A70DETRecargoPct, BC000122_n70DETRecargoPct, BC000122_A71DETRecargoMnt, BC000122_n71DETRecargoMnt, BC000122_A78DETMontoItem,
+				BC000122_n78DETMontoItem
+			};
+			buffers[18] = new Object[] {
+				BC000120_A165DETCodItemId, BC000120_A57DETTpoCod, BC000120_n57DETTpoCod, BC000120_A58DETCod, BC000120_n58DETCod
+			};
+			buffers[16] = new Object[] {
+				BC000118_A166DETDescId, BC000118_A68DETDescTipo, BC000118_n68DETDescTipo, BC000118_A69DETDescVal, BC000118_n69DETDescVal
+			};
+			buffers[14] = new Object[] {
+				BC000116_A167DetRecargoId, BC000116_A72DETRecargoTipo, BC000116_n72DETRecargoTipo, BC000116_A73DETRecargoVal, BC000116_n73DETRecargoVal
+			};
+			buffers[12] = new Object[] {
+				BC000114_A168DetRetPercId, BC000114_A74DETCodRet, BC000114_n74DETCodRet, BC000114_A75DETTasa, BC000114_n75DETTasa, BC000114_A76DETMntSujetoaRet, BC000114_n76DETMntSujetoaRet, BC000114_A77DETValRetPerc,
+				BC000114_n77DETValRetPerc
+			};
+			buffers[10] = new Object[] {
+				BC000112_A79SUBNroSTI, BC000112_A80SUBGlosaSTI, BC000112_n80SUBGlosaSTI, BC000112_A81SUBOrdenSTI, BC000112_n81SUBOrdenSTI, BC000112_A82SUBValSubtotSTI, BC000112_n82SUBValSubtotSTI
+			};
+			buffers[8] = new Object[] {
+				BC000110_A83DRGNroLinDR, BC000110_A84DRGTpoMovDR, BC000110_n84DRGTpoMovDR, BC000110_A85DRGTpoDR, BC000110_n85DRGTpoDR, BC000110_A86DRGCodDR, BC000110_n86DRGCodDR, BC000110_A87DRGGlosaDR,
+				BC000110_n87DRGGlosaDR, BC000110_A88DRGValorDR, BC000110_n88DRGValorDR, BC000110_A89DRGIndFactDR, BC000110_n89DRGIndFactDR
+			};
+			buffers[6] = new Object[] {
+				BC00018_A90MPNroLinMP, BC00018_A91MPCodMP, BC00018_n91MPCodMP, BC00018_A92MPGlosaMP, BC00018_n92MPGlosaMP, BC00018_A93MPOrdenMP, BC00018_n93MPOrdenMP, BC00018_A94MPValorPago,
+				BC00018_n94MPValorPago
+			};
+			buffers[4] = new Object[] {
+				BC00016_A95REFNroLinRef, BC00016_A96REFIndGlobal, BC00016_n96REFIndGlobal, BC00016_A97REFTpoDocRef, BC00016_n97REFTpoDocRef, BC00016_A98REFSerie, BC00016_n98REFSerie, BC00016_A99REFNroCFERef,
+				BC00016_n99REFNroCFERef, BC00016_A100REFRazonRef, BC00016_n100REFRazonRef, BC00016_A101REFFechaCFEref, BC00016_n101REFFechaCFEref
+			};
+			buffers[2] = new Object[] {
+				BC00014_A221FERechazoMotivo, BC00014_A222FERechazoGlosa, BC00014_n222FERechazoGlosa, BC00014_A301FERechazoDescripcion, BC00014_n301FERechazoDescripcion
+			};
+			buffers[0] = new Object[] {
+				BC00012_A246FERechazoEEMotivo, BC00012_A247FERechazoEEGlosa, BC00012_n247FERechazoEEGlosa, BC00012_A302FERechazoEEDescripcion, BC00012_n302FERechazoEEDescripcion
 			};
 			pr_default = new DataStoreProvider(context, new facturaelectronica_bc__default(), buffers);
 		}
@@ -1548,12 +1910,267 @@ namespace GeneXus.Programs
 		private string[] BC0001112_A302FERechazoEEDescripcion ;
 		private bool[] BC0001112_n247FERechazoEEGlosa ;
 		private bool[] BC0001112_n302FERechazoEEDescripcion ;
+		private DateTime[] BC000134_A2FEFechaAlta ;
+		private long[] BC000134_A3FECabId ;
+		private short[] BC000134_A4FEIDDocTipoCFE ;
+		private bool[] BC000134_n4FEIDDocTipoCFE ;
+		private string[] BC000134_A5FEIDDocSerie ;
+		private bool[] BC000134_n5FEIDDocSerie ;
+		private long[] BC000134_A6FEIDDocNro ;
+		private bool[] BC000134_n6FEIDDocNro ;
+		private DateTime[] BC000134_A7FEIDDocFchEmis ;
+		private bool[] BC000134_n7FEIDDocFchEmis ;
+		private short[] BC000134_A8FEIDDocTipoTraslado ;
+		private bool[] BC000134_n8FEIDDocTipoTraslado ;
+		private DateTime[] BC000134_A9FEIDDocPeriodoDesde ;
+		private bool[] BC000134_n9FEIDDocPeriodoDesde ;
+		private DateTime[] BC000134_A10FEIDDocPeriodoHasta ;
+		private bool[] BC000134_n10FEIDDocPeriodoHasta ;
+		private short[] BC000134_A11FEIDDocMntBruto ;
+		private bool[] BC000134_n11FEIDDocMntBruto ;
+		private short[] BC000134_A12FEIDDocFmaPago ;
+		private bool[] BC000134_n12FEIDDocFmaPago ;
+		private DateTime[] BC000134_A13FEIDDocFchVenc ;
+		private bool[] BC000134_n13FEIDDocFchVenc ;
+		private string[] BC000134_A311FEIDDocClauVenta ;
+		private bool[] BC000134_n311FEIDDocClauVenta ;
+		private short[] BC000134_A312FEIDDocModVenta ;
+		private bool[] BC000134_n312FEIDDocModVenta ;
+		private short[] BC000134_A313FEIDDocViaTransp ;
+		private bool[] BC000134_n313FEIDDocViaTransp ;
+		private long[] BC000134_A14FEEMIRUCEmisor ;
+		private bool[] BC000134_n14FEEMIRUCEmisor ;
+		private string[] BC000134_A15FEEMIRznSoc ;
+		private bool[] BC000134_n15FEEMIRznSoc ;
+		private string[] BC000134_A16FEEMINomComercial ;
+		private bool[] BC000134_n16FEEMINomComercial ;
+		private string[] BC000134_A17FEEMIGiroEmis ;
+		private bool[] BC000134_n17FEEMIGiroEmis ;
+		private string[] BC000134_A19FEEMICorreoEmisor ;
+		private bool[] BC000134_n19FEEMICorreoEmisor ;
+		private string[] BC000134_A20FEEMIEmiSucursal ;
+		private bool[] BC000134_n20FEEMIEmiSucursal ;
+		private short[] BC000134_A21FEEMICdgDGISucur ;
+		private bool[] BC000134_n21FEEMICdgDGISucur ;
+		private string[] BC000134_A22FEEMIDomFiscal ;
+		private bool[] BC000134_n22FEEMIDomFiscal ;
+		private string[] BC000134_A23FEEMICiudad ;
+		private bool[] BC000134_n23FEEMICiudad ;
+		private string[] BC000134_A24FEEMIDepartamento ;
+		private bool[] BC000134_n24FEEMIDepartamento ;
+		private short[] BC000134_A25FERECTipoDocRecep ;
+		private bool[] BC000134_n25FERECTipoDocRecep ;
+		private string[] BC000134_A26FERECCodPaisRecep ;
+		private bool[] BC000134_n26FERECCodPaisRecep ;
+		private string[] BC000134_A27FERECDocRecep ;
+		private bool[] BC000134_n27FERECDocRecep ;
+		private string[] BC000134_A28FERECRznSocRecep ;
+		private bool[] BC000134_n28FERECRznSocRecep ;
+		private string[] BC000134_A29FERECDirRecep ;
+		private bool[] BC000134_n29FERECDirRecep ;
+		private string[] BC000134_A30FERECCiudadRecep ;
+		private bool[] BC000134_n30FERECCiudadRecep ;
+		private string[] BC000134_A31FERECDeptoRecep ;
+		private bool[] BC000134_n31FERECDeptoRecep ;
+		private string[] BC000134_A296FERECPaisRecep ;
+		private bool[] BC000134_n296FERECPaisRecep ;
+		private int[] BC000134_A32FERECCP ;
+		private bool[] BC000134_n32FERECCP ;
+		private string[] BC000134_A33FERECInfoAdicional ;
+		private bool[] BC000134_n33FERECInfoAdicional ;
+		private string[] BC000134_A297FERECLugarDestEnt ;
+		private bool[] BC000134_n297FERECLugarDestEnt ;
+		private string[] BC000134_A298FERECCompraId ;
+		private bool[] BC000134_n298FERECCompraId ;
+		private string[] BC000134_A34FETOTTpoMoneda ;
+		private bool[] BC000134_n34FETOTTpoMoneda ;
+		private decimal[] BC000134_A35FETOTTpoCambio ;
+		private bool[] BC000134_n35FETOTTpoCambio ;
+		private decimal[] BC000134_A36FETOTMntNoGrv ;
+		private bool[] BC000134_n36FETOTMntNoGrv ;
+		private decimal[] BC000134_A37FETOTMntExpoyAsim ;
+		private bool[] BC000134_n37FETOTMntExpoyAsim ;
+		private decimal[] BC000134_A38FETOTMntImpuestoPerc ;
+		private bool[] BC000134_n38FETOTMntImpuestoPerc ;
+		private decimal[] BC000134_A39FETOTMntIVaenSusp ;
+		private bool[] BC000134_n39FETOTMntIVaenSusp ;
+		private decimal[] BC000134_A40FETOTMntNetoIvaTasaMin ;
+		private bool[] BC000134_n40FETOTMntNetoIvaTasaMin ;
+		private decimal[] BC000134_A41FETOTMntNetoIVATasaBasica ;
+		private bool[] BC000134_n41FETOTMntNetoIVATasaBasica ;
+		private decimal[] BC000134_A42FETOTMntNetoIVAOtra ;
+		private bool[] BC000134_n42FETOTMntNetoIVAOtra ;
+		private decimal[] BC000134_A43FETOTIVATasaMin ;
+		private bool[] BC000134_n43FETOTIVATasaMin ;
+		private decimal[] BC000134_A44FETOTIVATasaBasica ;
+		private bool[] BC000134_n44FETOTIVATasaBasica ;
+		private decimal[] BC000134_A45FETOTMntIVATasaMin ;
+		private bool[] BC000134_n45FETOTMntIVATasaMin ;
+		private decimal[] BC000134_A46FETOTMntIVATasaBasica ;
+		private bool[] BC000134_n46FETOTMntIVATasaBasica ;
+		private decimal[] BC000134_A47FETOTMntIVAOtra ;
+		private bool[] BC000134_n47FETOTMntIVAOtra ;
+		private decimal[] BC000134_A48FETOTMntTotal ;
+		private bool[] BC000134_n48FETOTMntTotal ;
+		private decimal[] BC000134_A49FETOTMntTotRetenido ;
+		private bool[] BC000134_n49FETOTMntTotRetenido ;
+		private short[] BC000134_A50FETOTCantLinDet ;
+		private bool[] BC000134_n50FETOTCantLinDet ;
+		private decimal[] BC000134_A54FETOTMontoNF ;
+		private bool[] BC000134_n54FETOTMontoNF ;
+		private decimal[] BC000134_A55FETOTMntPagar ;
+		private bool[] BC000134_n55FETOTMntPagar ;
+		private DateTime[] BC000134_A102FECabTmstFirma ;
+		private bool[] BC000134_n102FECabTmstFirma ;
+		private string[] BC000134_A103FECabEstadoFactura ;
+		private bool[] BC000134_n103FECabEstadoFactura ;
+		private bool[] BC000134_A224FECabAptaResumen ;
+		private bool[] BC000134_n224FECabAptaResumen ;
+		private DateTime[] BC000134_A104FECabFechaResumen ;
+		private bool[] BC000134_n104FECabFechaResumen ;
+		private bool[] BC000134_A225FECabSuperaTope ;
+		private bool[] BC000134_n225FECabSuperaTope ;
+		private long[] BC000134_A105FECAEDnro ;
+		private bool[] BC000134_n105FECAEDnro ;
+		private long[] BC000134_A106FECAEHnro ;
+		private bool[] BC000134_n106FECAEHnro ;
+		private long[] BC000134_A107FECAENA ;
+		private bool[] BC000134_n107FECAENA ;
+		private DateTime[] BC000134_A108FECAEFA ;
+		private bool[] BC000134_n108FECAEFA ;
+		private DateTime[] BC000134_A109FECAEFVD ;
+		private bool[] BC000134_n109FECAEFVD ;
+		private string[] BC000134_A154FEError ;
+		private bool[] BC000134_n154FEError ;
+		private string[] BC000134_A156FEXMLFirmadoSinSobre ;
+		private bool[] BC000134_n156FEXMLFirmadoSinSobre ;
+		private string[] BC000134_A209FEXMLFirmadoSinSobreAdenda ;
+		private bool[] BC000134_n209FEXMLFirmadoSinSobreAdenda ;
+		private long[] BC000134_A340FENroOrdId ;
+		private bool[] BC000134_n340FENroOrdId ;
+		private long[] BC000134_A341FENroOrdIdEE ;
+		private bool[] BC000134_n341FENroOrdIdEE ;
+		private string[] BC000134_A179FEAdenda ;
+		private bool[] BC000134_n179FEAdenda ;
+		private string[] BC000134_A180FECorreoReceptor ;
+		private bool[] BC000134_n180FECorreoReceptor ;
+		private string[] BC000134_A231FEHash ;
+		private bool[] BC000134_n231FEHash ;
+		private string[] BC000134_A259FEQRLink ;
+		private bool[] BC000134_n259FEQRLink ;
+		private string[] BC000134_A232FEEstadoEntreEmpresas ;
+		private bool[] BC000134_n232FEEstadoEntreEmpresas ;
+		private bool[] BC000134_A310FEFacturaEsExterna ;
+		private bool[] BC000134_n310FEFacturaEsExterna ;
+		private string[] BC000134_A321FEFacturaIdUnico ;
+		private bool[] BC000134_n321FEFacturaIdUnico ;
+		private short[] BC000134_A324FEFacturaSincronizada ;
+		private bool[] BC000134_n324FEFacturaSincronizada ;
+		private bool[] BC000134_A344FEFinInterfase ;
+		private bool[] BC000134_n344FEFinInterfase ;
+		private string[] BC000134_A378FEIDUnico ;
+		private bool[] BC000134_n378FEIDUnico ;
+		private bool[] BC000134_A384FERespuestaConfirmada ;
+		private bool[] BC000134_n384FERespuestaConfirmada ;
+		private string[] BC000134_A315FEQRImageName ;
+		private bool[] BC000134_n315FEQRImageName ;
+		private string[] BC000134_A316FEQRImageType ;
+		private bool[] BC000134_n316FEQRImageType ;
+		private long[] BC000134_A1EmpresaId ;
+		private long[] BC000134_A157SobreId ;
+		private bool[] BC000134_n157SobreId ;
+		private long[] BC000134_A236SobreEEId ;
+		private bool[] BC000134_n236SobreEEId ;
+		private string[] BC000134_A314FEQRImage ;
+		private bool[] BC000134_n314FEQRImage ;
+		private string[] BC000126_A18FEEMITelefono ;
+		private short[] BC000124_A164TOTRetencPercepsId ;
+		private string[] BC000124_A52TOTCodRet ;
+		private bool[] BC000124_n52TOTCodRet ;
+		private decimal[] BC000124_A53TOTValRetPerc ;
+		private bool[] BC000124_n53TOTValRetPerc ;
+		private short[] BC000122_A56DETNroLinDet ;
+		private short[] BC000122_A59DETIndFact ;
+		private bool[] BC000122_n59DETIndFact ;
+		private string[] BC000122_A60DETIndAgenteResp ;
+		private bool[] BC000122_n60DETIndAgenteResp ;
+		private string[] BC000122_A61DETNomItem ;
+		private bool[] BC000122_n61DETNomItem ;
+		private string[] BC000122_A62DETDscItem ;
+		private bool[] BC000122_n62DETDscItem ;
+		private decimal[] BC000122_A63DETCantidad ;
+		private bool[] BC000122_n63DETCantidad ;
+		private string[] BC000122_A64DETUniMed ;
+		private bool[] BC000122_n64DETUniMed ;
+		private decimal[] BC000122_A65DETPrecioUnitario ;
+		private bool[] BC000122_n65DETPrecioUnitario ;
+		private decimal[] BC000122_A66DETDescuentoPct ;
+		private bool[] BC000122_n66DETDescuentoPct ;
+		private decimal[] BC000122_A67DETDescuentoMonto ;
+		private bool[] BC000122_n67DETDescuentoMonto ;
+		private decimal[] BC000122_A70DETRecargoPct ;
+		private bool[] BC000122_n70DETRecargoPct ;
+		private decimal[] BC000122_A71DETRecargoMnt ;
+		private bool[] BC000122_n71DETRecargoMnt ;
+		private decimal[] BC000122_A78DETMontoItem ;
+		private bool[] BC000122_n78DETMontoItem ;
+		private short[] BC000120_A165DETCodItemId ;
+		private string[] BC000120_A57DETTpoCod ;
+		private bool[] BC000120_n57DETTpoCod ;
+		private string[] BC000120_A58DETCod ;
+		private bool[] BC000120_n58DETCod ;
+		private short[] BC000118_A166DETDescId ;
+		private bool[] BC000118_n68DETDescTipo ;
+		private bool[] BC000118_n69DETDescVal ;
+		private short[] BC000116_A167DetRecargoId ;
+		private short[] BC000116_A72DETRecargoTipo ;
+		private bool[] BC000116_n72DETRecargoTipo ;
+		private decimal[] BC000116_A73DETRecargoVal ;
+		private bool[] BC000116_n73DETRecargoVal ;
+		private short[] BC000114_A168DetRetPercId ;
+		private string[] BC000114_A74DETCodRet ;
+		private bool[] BC000114_n74DETCodRet ;
+		private decimal[] BC000114_A75DETTasa ;
+		private bool[] BC000114_n75DETTasa ;
+		private decimal[] BC000114_A76DETMntSujetoaRet ;
+		private bool[] BC000114_n76DETMntSujetoaRet ;
+		private decimal[] BC000114_A77DETValRetPerc ;
+		private bool[] BC000114_n77DETValRetPerc ;
+		private short[] BC000112_A79SUBNroSTI ;
+		private bool[] BC000112_n80SUBGlosaSTI ;
+		private bool[] BC000112_n81SUBOrdenSTI ;
+		private bool[] BC000112_n82SUBValSubtotSTI ;
+		private short[] BC000110_A83DRGNroLinDR ;
+		private bool[] BC000110_n84DRGTpoMovDR ;
+		private bool[] BC000110_n85DRGTpoDR ;
+		private bool[] BC000110_n86DRGCodDR ;
+		private bool[] BC000110_n87DRGGlosaDR ;
+		private bool[] BC000110_n88DRGValorDR ;
+		private bool[] BC000110_n89DRGIndFactDR ;
+		private short[] BC00018_A90MPNroLinMP ;
+		private bool[] BC00018_n91MPCodMP ;
+		private bool[] BC00018_n92MPGlosaMP ;
+		private bool[] BC00018_n93MPOrdenMP ;
+		private bool[] BC00018_n94MPValorPago ;
+		private short[] BC00016_A95REFNroLinRef ;
+		private bool[] BC00016_n96REFIndGlobal ;
+		private bool[] BC00016_n97REFTpoDocRef ;
+		private bool[] BC00016_n98REFSerie ;
+		private bool[] BC00016_n99REFNroCFERef ;
+		private bool[] BC00016_n100REFRazonRef ;
+		private bool[] BC00016_n101REFFechaCFEref ;
+		private string[] BC00014_A221FERechazoMotivo ;
+		private bool[] BC00014_n222FERechazoGlosa ;
+		private bool[] BC00014_n301FERechazoDescripcion ;
+		private string[] BC00012_A246FERechazoEEMotivo ;
+		private bool[] BC00012_n247FERechazoEEGlosa ;
+		private bool[] BC00012_n302FERechazoEEDescripcion ;
 	}
 
 	public class facturaelectronica_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
-		/// Only the cursors that a load runs are defined; the others stay empty.
+		/// Only the cursors that a load or a delete runs are defined; the others stay empty.
 		/// </summary>
 		public ICursor[] getCursors( )
 		{
@@ -1563,7 +2180,7 @@ namespace GeneXus.Programs
 			{
 				if ( def[i] != null )
 				{
-					cursors[i] = new ForEachCursor(def[i]);
+					cursors[i] = def[i].Stmt.StartsWith("DELETE") ? new UpdateCursor(def[i]) : new ForEachCursor(def[i]);
 				}
 			}
 			return cursors;
@@ -1587,7 +2204,123 @@ namespace GeneXus.Programs
 				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0}
 				};
+				Object[] prmKey74;
+				prmKey74 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FEEMITelefono",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmKey75;
+				prmKey75 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@TOTRetencPercepsId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey77;
+				prmKey77 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETCodItemId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey78;
+				prmKey78 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey79;
+				prmKey79 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRecargoId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey80;
+				prmKey80 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRetPercId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey81;
+				prmKey81 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@SUBNroSTI",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey82;
+				prmKey82 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DRGNroLinDR",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey83;
+				prmKey83 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@MPNroLinMP",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey84;
+				prmKey84 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@REFNroLinRef",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmKey85;
+				prmKey85 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoMotivo",SqlDbType.VarChar,40,0}
+				};
+				Object[] prmKey86;
+				prmKey86 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoEEMotivo",SqlDbType.VarChar,40,0}
+				};
 				def = new CursorDef[116];
+				def[32] = new CursorDef("BC000134", "SELECT [FEFechaAlta], [FECabId], [FEIDDocTipoCFE], [FEIDDocSerie], [FEIDDocNro], [FEIDDocFchEmis], [FEIDDocTipoTraslado], [FEIDDocPeriodoDesde], [FEIDDocPeriodoHasta], [FEIDDocMntBruto], [FEIDDocFmaPago], [FEIDDocFchVenc], [FEIDDocClauVenta], [FEIDDocModVenta], [FEIDDocViaTransp], [FEEMIRUCEmisor], [FEEMIRznSoc], [FEEMINomComercial], [FEEMIGiroEmis], [FEEMICorreoEmisor], [FEEMIEmiSucursal], [FEEMICdgDGISucur], [FEEMIDomFiscal], [FEEMICiudad], [FEEMIDepartamento], [FERECTipoDocRecep], [FERECCodPaisRecep], [FERECDocRecep], [FERECRznSocRecep], [FERECDirRecep], [FERECCiudadRecep], [FERECDeptoRecep], [FERECPaisRecep], [FERECCP], [FERECInfoAdicional], [FERECLugarDestEnt], [FERECCompraId], [FETOTTpoMoneda], [FETOTTpoCambio], [FETOTMntNoGrv], [FETOTMntExpoyAsim], [FETOTMntImpuestoPerc], [FETOTMntIVaenSusp], [FETOTMntNetoIvaTasaMin], [FETOTMntNetoIVATasaBasica], [FETOTMntNetoIVAOtra], [FETOTIVATasaMin], [FETOTIVATasaBasica], [FETOTMntIVATasaMin], [FETOTMntIVATasaBasica], [FETOTMntIVAOtra], [FETOTMntTotal], [FETOTMntTotRetenido], [FETOTCantLinDet], [FETOTMontoNF], [FETOTMntPagar], [FECabTmstFirma], [FECabEstadoFactura], [FECabAptaResumen], [FECabFechaResumen], [FECabSuperaTope], [FECAEDnro], [FECAEHnro], [FECAENA], [FECAEFA], [FECAEFVD], [FEError], [FEXMLFirmadoSinSobre], [FEXMLFirmadoSinSobreAdenda], [FENroOrdId], [FENroOrdIdEE], [FEAdenda], [FECorreoReceptor], [FEHash], [FEQRLink], [FEEstadoEntreEmpresas], [FEFacturaEsExterna], [FEFacturaIdUnico], [FEFacturaSincronizada], [FEFinInterfase], [FEIDUnico], [FERespuestaConfirmada], [FEQRImageName], [FEQRImageType], [EmpresaId], [SobreId], [SobreEEId], [FEQRImage] FROM [FEFactura] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,1, GxCacheFrequency.OFF ,true,false );
+				def[37] = new CursorDef("BC000139", "DELETE FROM [FEFactura]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK,prmHeader);
+				def[24] = new CursorDef("BC000126", "SELECT [FEEMITelefono] FROM [FEEmiTelefonos] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FEEMITelefono] = @FEEMITelefono", false, GxErrorMask.GX_NOMASK, false, this,prmKey74,1, GxCacheFrequency.OFF ,true,false );
+				def[42] = new CursorDef("BC000144", "DELETE FROM [FEEmiTelefonos]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FEEMITelefono] = @FEEMITelefono", GxErrorMask.GX_NOMASK,prmKey74);
+				def[22] = new CursorDef("BC000124", "SELECT [TOTRetencPercepsId], [TOTCodRet], [TOTValRetPerc] FROM [FETOTRetencPerceps] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", false, GxErrorMask.GX_NOMASK, false, this,prmKey75,1, GxCacheFrequency.OFF ,true,false );
+				def[48] = new CursorDef("BC000150", "DELETE FROM [FETOTRetencPerceps]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", GxErrorMask.GX_NOMASK,prmKey75);
+				def[20] = new CursorDef("BC000122", "SELECT [DETNroLinDet], [DETIndFact], [DETIndAgenteResp], [DETNomItem], [DETDscItem], [DETCantidad], [DETUniMed], [DETPrecioUnitario], [DETDescuentoPct], [DETDescuentoMonto], [DETRecargoPct], [DETRecargoMnt], [DETMontoItem] FROM [FEDetalle] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", false, GxErrorMask.GX_NOMASK, false, this,prmLevel,1, GxCacheFrequency.OFF ,true,false );
+				def[54] = new CursorDef("BC000156", "DELETE FROM [FEDetalle]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", GxErrorMask.GX_NOMASK,prmLevel);
+				def[18] = new CursorDef("BC000120", "SELECT [DETCodItemId], [DETTpoCod], [DETCod] FROM [FEDetalleDETCodItems] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", false, GxErrorMask.GX_NOMASK, false, this,prmKey77,1, GxCacheFrequency.OFF ,true,false );
+				def[60] = new CursorDef("BC000162", "DELETE FROM [FEDetalleDETCodItems]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", GxErrorMask.GX_NOMASK,prmKey77);
+				def[16] = new CursorDef("BC000118", "SELECT [DETDescId], [DETDescTipo], [DETDescVal] FROM [FEDetalleDetSubDescuentos] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", false, GxErrorMask.GX_NOMASK, false, this,prmKey78,1, GxCacheFrequency.OFF ,true,false );
+				def[66] = new CursorDef("BC000168", "DELETE FROM [FEDetalleDetSubDescuentos]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", GxErrorMask.GX_NOMASK,prmKey78);
+				def[14] = new CursorDef("BC000116", "SELECT [DetRecargoId], [DETRecargoTipo], [DETRecargoVal] FROM [FEDetalleDETSubRecargos] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", false, GxErrorMask.GX_NOMASK, false, this,prmKey79,1, GxCacheFrequency.OFF ,true,false );
+				def[72] = new CursorDef("BC000174", "DELETE FROM [FEDetalleDETSubRecargos]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", GxErrorMask.GX_NOMASK,prmKey79);
+				def[12] = new CursorDef("BC000114", "SELECT [DetRetPercId], [DETCodRet], [DETTasa], [DETMntSujetoaRet], [DETValRetPerc] FROM [FEDetalleDETRetencPerceps] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", false, GxErrorMask.GX_NOMASK, false, this,prmKey80,1, GxCacheFrequency.OFF ,true,false );
+				def[78] = new CursorDef("BC000180", "DELETE FROM [FEDetalleDETRetencPerceps]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", GxErrorMask.GX_NOMASK,prmKey80);
+				def[10] = new CursorDef("BC000112", "SELECT [SUBNroSTI], [SUBGlosaSTI], [SUBOrdenSTI], [SUBValSubtotSTI] FROM [FESubTotalInfo] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", false, GxErrorMask.GX_NOMASK, false, this,prmKey81,1, GxCacheFrequency.OFF ,true,false );
+				def[84] = new CursorDef("BC000186", "DELETE FROM [FESubTotalInfo]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", GxErrorMask.GX_NOMASK,prmKey81);
+				def[8] = new CursorDef("BC000110", "SELECT [DRGNroLinDR], [DRGTpoMovDR], [DRGTpoDR], [DRGCodDR], [DRGGlosaDR], [DRGValorDR], [DRGIndFactDR] FROM [FEDscRcgGlobal] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", false, GxErrorMask.GX_NOMASK, false, this,prmKey82,1, GxCacheFrequency.OFF ,true,false );
+				def[90] = new CursorDef("BC000192", "DELETE FROM [FEDscRcgGlobal]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", GxErrorMask.GX_NOMASK,prmKey82);
+				def[6] = new CursorDef("BC00018", "SELECT [MPNroLinMP], [MPCodMP], [MPGlosaMP], [MPOrdenMP], [MPValorPago] FROM [FEMediosPago] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", false, GxErrorMask.GX_NOMASK, false, this,prmKey83,1, GxCacheFrequency.OFF ,true,false );
+				def[96] = new CursorDef("BC000198", "DELETE FROM [FEMediosPago]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", GxErrorMask.GX_NOMASK,prmKey83);
+				def[4] = new CursorDef("BC00016", "SELECT [REFNroLinRef], [REFIndGlobal], [REFTpoDocRef], [REFSerie], [REFNroCFERef], [REFRazonRef], [REFFechaCFEref] FROM [FEReferencia] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", false, GxErrorMask.GX_NOMASK, false, this,prmKey84,1, GxCacheFrequency.OFF ,true,false );
+				def[102] = new CursorDef("BC0001104", "DELETE FROM [FEReferencia]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", GxErrorMask.GX_NOMASK,prmKey84);
+				def[2] = new CursorDef("BC00014", "SELECT [FERechazoMotivo], [FERechazoGlosa], [FERechazoDescripcion] FROM [FacturaElectronicaMotivoDeRech] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey85,1, GxCacheFrequency.OFF ,true,false );
+				def[108] = new CursorDef("BC0001110", "DELETE FROM [FacturaElectronicaMotivoDeRech]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", GxErrorMask.GX_NOMASK,prmKey85);
+				def[0] = new CursorDef("BC00012", "SELECT [FERechazoEEMotivo], [FERechazoEEGlosa], [FERechazoEEDescripcion] FROM [FacturaElectronicaMotivoDeRecE] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey86,1, GxCacheFrequency.OFF ,true,false );
+				def[114] = new CursorDef("BC0001116", "DELETE FROM [FacturaElectronicaMotivoDeRecE]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", GxErrorMask.GX_NOMASK,prmKey86);
 				def[38] = new CursorDef("BC000140", "SELECT TM1.[FEFechaAlta], TM1.[FECabId], TM1.[FEIDDocTipoCFE], TM1.[FEIDDocSerie], TM1.[FEIDDocNro], TM1.[FEIDDocFchEmis], TM1.[FEIDDocTipoTraslado], TM1.[FEIDDocPeriodoDesde], TM1.[FEIDDocPeriodoHasta], TM1.[FEIDDocMntBruto], TM1.[FEIDDocFmaPago], TM1.[FEIDDocFchVenc], TM1.[FEIDDocClauVenta], TM1.[FEIDDocModVenta], TM1.[FEIDDocViaTransp], TM1.[FEEMIRUCEmisor], TM1.[FEEMIRznSoc], TM1.[FEEMINomComercial], TM1.[FEEMIGiroEmis], TM1.[FEEMICorreoEmisor], TM1.[FEEMIEmiSucursal], TM1.[FEEMICdgDGISucur], TM1.[FEEMIDomFiscal], TM1.[FEEMICiudad], TM1.[FEEMIDepartamento], TM1.[FERECTipoDocRecep], TM1.[FERECCodPaisRecep], TM1.[FERECDocRecep], TM1.[FERECRznSocRecep], TM1.[FERECDirRecep], TM1.[FERECCiudadRecep], TM1.[FERECDeptoRecep], TM1.[FERECPaisRecep], TM1.[FERECCP], TM1.[FERECInfoAdicional], TM1.[FERECLugarDestEnt], TM1.[FERECCompraId], TM1.[FETOTTpoMoneda], TM1.[FETOTTpoCambio], TM1.[FETOTMntNoGrv], TM1.[FETOTMntExpoyAsim], TM1.[FETOTMntImpuestoPerc], TM1.[FETOTMntIVaenSusp], TM1.[FETOTMntNetoIvaTasaMin], TM1.[FETOTMntNetoIVATasaBasica], TM1.[FETOTMntNetoIVAOtra], TM1.[FETOTIVATasaMin], TM1.[FETOTIVATasaBasica], TM1.[FETOTMntIVATasaMin], TM1.[FETOTMntIVATasaBasica], TM1.[FETOTMntIVAOtra], TM1.[FETOTMntTotal], TM1.[FETOTMntTotRetenido], TM1.[FETOTCantLinDet], TM1.[FETOTMontoNF], TM1.[FETOTMntPagar], TM1.[FECabTmstFirma], TM1.[FECabEstadoFactura], TM1.[FECabAptaResumen], TM1.[FECabFechaResumen], TM1.[FECabSuperaTope], TM1.[FECAEDnro], TM1.[FECAEHnro], TM1.[FECAENA], TM1.[FECAEFA], TM1.[FECAEFVD], TM1.[FEError], TM1.[FEXMLFirmadoSinSobre], TM1.[FEXMLFirmadoSinSobreAdenda], TM1.[FENroOrdId], TM1.[FENroOrdIdEE], TM1.[FEAdenda], TM1.[FECorreoReceptor], TM1.[FEHash], TM1.[FEQRLink], TM1.[FEEstadoEntreEmpresas], TM1.[FEFacturaEsExterna], TM1.[FEFacturaIdUnico], TM1.[FEFacturaSincronizada], TM1.[FEFinInterfase], TM1.[FEIDUnico], TM1.[FERespuestaConfirmada], TM1.[FEQRImageName], TM1.[FEQRImageType], TM1.[EmpresaId], TM1.[SobreId], TM1.[SobreEEId], TM1.[FEQRImage] FROM [FEFactura] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
 				def[43] = new CursorDef("BC000145", "SELECT TM1.[FEEMITelefono] FROM [FEEmiTelefonos] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId], TM1.[FEEMITelefono]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
 				def[49] = new CursorDef("BC000151", "SELECT TM1.[TOTRetencPercepsId], TM1.[TOTCodRet], TM1.[TOTValRetPerc] FROM [FETOTRetencPerceps] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId], TM1.[TOTRetencPercepsId]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
@@ -1611,6 +2344,7 @@ namespace GeneXus.Programs
 		{
 			switch ( cursor )
 			{
+				case 32 :
 				case 38 :
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
@@ -1786,9 +2520,11 @@ namespace GeneXus.Programs
 					((string[]) buf[171])[0] = rslt.getVarchar(88);
 					((bool[]) buf[172])[0] = rslt.wasNull(88);
 					return;
+				case 24 :
 				case 43 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					return;
+				case 22 :
 				case 49 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1796,6 +2532,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[3])[0] = rslt.getDecimal(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 20 :
 				case 55 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -1823,6 +2560,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[23])[0] = rslt.getDecimal(13);
 					((bool[]) buf[24])[0] = rslt.wasNull(13);
 					return;
+				case 18 :
 				case 61 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1830,6 +2568,7 @@ namespace GeneXus.Programs
 					((string[]) buf[3])[0] = rslt.getVarchar(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 16 :
 				case 67 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -1837,6 +2576,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[3])[0] = rslt.getDecimal(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 14 :
 				case 73 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -1844,6 +2584,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[3])[0] = rslt.getDecimal(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 12 :
 				case 79 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1855,6 +2596,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[7])[0] = rslt.getDecimal(5);
 					((bool[]) buf[8])[0] = rslt.wasNull(5);
 					return;
+				case 10 :
 				case 85 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1864,6 +2606,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[5])[0] = rslt.getDecimal(4);
 					((bool[]) buf[6])[0] = rslt.wasNull(4);
 					return;
+				case 8 :
 				case 91 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1879,6 +2622,7 @@ namespace GeneXus.Programs
 					((short[]) buf[11])[0] = rslt.getShort(7);
 					((bool[]) buf[12])[0] = rslt.wasNull(7);
 					return;
+				case 6 :
 				case 97 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -1890,6 +2634,7 @@ namespace GeneXus.Programs
 					((decimal[]) buf[7])[0] = rslt.getDecimal(5);
 					((bool[]) buf[8])[0] = rslt.wasNull(5);
 					return;
+				case 4 :
 				case 103 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -1905,6 +2650,7 @@ namespace GeneXus.Programs
 					((DateTime[]) buf[11])[0] = rslt.getGXDate(7);
 					((bool[]) buf[12])[0] = rslt.wasNull(7);
 					return;
+				case 2 :
 				case 109 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1912,6 +2658,7 @@ namespace GeneXus.Programs
 					((string[]) buf[3])[0] = rslt.getVarchar(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 0 :
 				case 115 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1934,7 +2681,11 @@ namespace GeneXus.Programs
 			stmt.SetParameter(3, (long)parms[2]);
 			if ( parms.Length > 3 )
 			{
-				stmt.SetParameter(4, (short)parms[3]);
+				stmt.SetParameter(4, parms[3]);
+			}
+			if ( parms.Length > 4 )
+			{
+				stmt.SetParameter(5, (short)parms[4]);
 			}
 		}
 	}

@@ -1,9 +1,194 @@
 using System;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
 	public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
 	{
+		/// <summary>
+		/// Locks the header row and compares it with the snapshot that the SDT brought; the signed XML and
+		/// the QR image, which the snapshot does not hold, are not compared.
+		/// </summary>
+		protected void CheckOptimisticConcurrency0173( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000134 */
+				pr_default.execute(32, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+				if ( (pr_default.getStatus(32) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEFactura"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(32) == 101) || ( Z4FEIDDocTipoCFE != BC000134_A4FEIDDocTipoCFE[0] ) || ( StringUtil.StrCmp(Z5FEIDDocSerie, BC000134_A5FEIDDocSerie[0]) != 0 ) || ( Z6FEIDDocNro != BC000134_A6FEIDDocNro[0] ) || ( Z7FEIDDocFchEmis != BC000134_A7FEIDDocFchEmis[0] ) || ( Z8FEIDDocTipoTraslado != BC000134_A8FEIDDocTipoTraslado[0] ) || ( Z9FEIDDocPeriodoDesde != BC000134_A9FEIDDocPeriodoDesde[0] ) || ( Z10FEIDDocPeriodoHasta != BC000134_A10FEIDDocPeriodoHasta[0] ) || ( Z11FEIDDocMntBruto != BC000134_A11FEIDDocMntBruto[0] ) || ( Z12FEIDDocFmaPago != BC000134_A12FEIDDocFmaPago[0] ) || ( Z13FEIDDocFchVenc != BC000134_A13FEIDDocFchVenc[0] ) || ( StringUtil.StrCmp(Z311FEIDDocClauVenta, BC000134_A311FEIDDocClauVenta[0]) != 0 ) || ( Z312FEIDDocModVenta != BC000134_A312FEIDDocModVenta[0] ) || ( Z313FEIDDocViaTransp != BC000134_A313FEIDDocViaTransp[0] ) || ( Z14FEEMIRUCEmisor != BC000134_A14FEEMIRUCEmisor[0] ) || ( StringUtil.StrCmp(Z15FEEMIRznSoc, BC000134_A15FEEMIRznSoc[0]) != 0 ) || ( StringUtil.StrCmp(Z16FEEMINomComercial, BC000134_A16FEEMINomComercial[0]) != 0 ) || ( StringUtil.StrCmp(Z17FEEMIGiroEmis, BC000134_A17FEEMIGiroEmis[0]) != 0 ) || ( StringUtil.StrCmp(Z19FEEMICorreoEmisor, BC000134_A19FEEMICorreoEmisor[0]) != 0 ) || ( StringUtil.StrCmp(Z20FEEMIEmiSucursal, BC000134_A20FEEMIEmiSucursal[0]) != 0 ) || ( Z21FEEMICdgDGISucur != BC000134_A21FEEMICdgDGISucur[0] ) || ( StringUtil.StrCmp(Z22FEEMIDomFiscal, BC000134_A22FEEMIDomFiscal[0]) != 0 ) || ( StringUtil.StrCmp(Z23FEEMICiudad, BC000134_A23FEEMICiudad[0]) != 0 ) || ( StringUtil.StrCmp(Z24FEEMIDepartamento, BC000134_A24FEEMIDepartamento[0]) != 0 ) || ( Z25FERECTipoDocRecep != BC000134_A25FERECTipoDocRecep[0] ) || ( StringUtil.StrCmp(Z26FERECCodPaisRecep, BC000134_A26FERECCodPaisRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z27FERECDocRecep, BC000134_A27FERECDocRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z28FERECRznSocRecep, BC000134_A28FERECRznSocRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z29FERECDirRecep, BC000134_A29FERECDirRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z30FERECCiudadRecep, BC000134_A30FERECCiudadRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z31FERECDeptoRecep, BC000134_A31FERECDeptoRecep[0]) != 0 ) || ( StringUtil.StrCmp(Z296FERECPaisRecep, BC000134_A296FERECPaisRecep[0]) != 0 ) || ( Z32FERECCP != BC000134_A32FERECCP[0] ) || ( StringUtil.StrCmp(Z33FERECInfoAdicional, BC000134_A33FERECInfoAdicional[0]) != 0 ) || ( StringUtil.StrCmp(Z297FERECLugarDestEnt, BC000134_A297FERECLugarDestEnt[0]) != 0 ) || ( StringUtil.StrCmp(Z298FERECCompraId, BC000134_A298FERECCompraId[0]) != 0 ) || ( StringUtil.StrCmp(Z34FETOTTpoMoneda, BC000134_A34FETOTTpoMoneda[0]) != 0 ) || ( Z35FETOTTpoCambio != BC000134_A35FETOTTpoCambio[0] ) || ( Z36FETOTMntNoGrv != BC000134_A36FETOTMntNoGrv[0] ) || ( Z37FETOTMntExpoyAsim != BC000134_A37FETOTMntExpoyAsim[0] ) || ( Z38FETOTMntImpuestoPerc != BC000134_A38FETOTMntImpuestoPerc[0] ) || ( Z39FETOTMntIVaenSusp != BC000134_A39FETOTMntIVaenSusp[0] ) || ( Z40FETOTMntNetoIvaTasaMin != BC000134_A40FETOTMntNetoIvaTasaMin[0] ) || ( Z41FETOTMntNetoIVATasaBasica != BC000134_A41FETOTMntNetoIVATasaBasica[0] ) || ( Z42FETOTMntNetoIVAOtra != BC000134_A42FETOTMntNetoIVAOtra[0] ) || ( Z43FETOTIVATasaMin != BC000134_A43FETOTIVATasaMin[0] ) || ( Z44FETOTIVATasaBasica != BC000134_A44FETOTIVATasaBasica[0] ) || ( Z45FETOTMntIVATasaMin != BC000134_A45FETOTMntIVATasaMin[0] ) || ( Z46FETOTMntIVATasaBasica != BC000134_A46FETOTMntIVATasaBasica[0] ) || ( Z47FETOTMntIVAOtra != BC000134_A47FETOTMntIVAOtra[0] ) || ( Z48FETOTMntTotal != BC000134_A48FETOTMntTotal[0] ) || ( Z49FETOTMntTotRetenido != BC000134_A49FETOTMntTotRetenido[0] ) || ( Z50FETOTCantLinDet != BC000134_A50FETOTCantLinDet[0] ) || ( Z54FETOTMontoNF != BC000134_A54FETOTMontoNF[0] ) || ( Z55FETOTMntPagar != BC000134_A55FETOTMntPagar[0] ) || ( Z102FECabTmstFirma != BC000134_A102FECabTmstFirma[0] ) || ( StringUtil.StrCmp(Z103FECabEstadoFactura, BC000134_A103FECabEstadoFactura[0]) != 0 ) || ( Z224FECabAptaResumen != BC000134_A224FECabAptaResumen[0] ) || ( Z104FECabFechaResumen != BC000134_A104FECabFechaResumen[0] ) || ( Z225FECabSuperaTope != BC000134_A225FECabSuperaTope[0] ) || ( Z105FECAEDnro != BC000134_A105FECAEDnro[0] ) || ( Z106FECAEHnro != BC000134_A106FECAEHnro[0] ) || ( Z107FECAENA != BC000134_A107FECAENA[0] ) || ( Z108FECAEFA != BC000134_A108FECAEFA[0] ) || ( Z109FECAEFVD != BC000134_A109FECAEFVD[0] ) || ( StringUtil.StrCmp(Z154FEError, BC000134_A154FEError[0]) != 0 ) || ( Z340FENroOrdId != BC000134_A340FENroOrdId[0] ) || ( Z341FENroOrdIdEE != BC000134_A341FENroOrdIdEE[0] ) || ( StringUtil.StrCmp(Z179FEAdenda, BC000134_A179FEAdenda[0]) != 0 ) || ( StringUtil.StrCmp(Z180FECorreoReceptor, BC000134_A180FECorreoReceptor[0]) != 0 ) || ( StringUtil.StrCmp(Z231FEHash, BC000134_A231FEHash[0]) != 0 ) || ( StringUtil.StrCmp(Z259FEQRLink, BC000134_A259FEQRLink[0]) != 0 ) || ( StringUtil.StrCmp(Z232FEEstadoEntreEmpresas, BC000134_A232FEEstadoEntreEmpresas[0]) != 0 ) || ( Z310FEFacturaEsExterna != BC000134_A310FEFacturaEsExterna[0] ) || ( StringUtil.StrCmp(Z321FEFacturaIdUnico, BC000134_A321FEFacturaIdUnico[0]) != 0 ) || ( Z324FEFacturaSincronizada != BC000134_A324FEFacturaSincronizada[0] ) || ( Z344FEFinInterfase != BC000134_A344FEFinInterfase[0] ) || ( StringUtil.StrCmp(Z378FEIDUnico, BC000134_A378FEIDUnico[0]) != 0 ) || ( Z384FERespuestaConfirmada != BC000134_A384FERespuestaConfirmada[0] ) || ( Z157SobreId != BC000134_A157SobreId[0] ) || ( Z236SobreEEId != BC000134_A236SobreEEId[0] ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FEFactura"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Deletes the rows of every level, those of levels 77 to 80 under their Detalle line before it, and
+		/// then the header row; nothing is deleted when the header is locked or was changed.
+		/// </summary>
+		protected void Delete0173( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0173( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0173( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0173( ) ;
+				AfterConfirm0173( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0173( ) ;
+					if ( AnyError == 0 )
+					{
+						ScanKeyStart0174( ) ;
+						while ( RcdFound74 != 0 )
+						{
+							ZM0174( -19) ;
+							Delete0174( ) ;
+							ScanKeyNext0174( ) ;
+						}
+						ScanKeyEnd0174( ) ;
+						ScanKeyStart0175( ) ;
+						while ( RcdFound75 != 0 )
+						{
+							ZM0175( -20) ;
+							Delete0175( ) ;
+							ScanKeyNext0175( ) ;
+						}
+						ScanKeyEnd0175( ) ;
+						ScanKeyStart0176( ) ;
+						while ( RcdFound76 != 0 )
+						{
+							ScanKeyStart0177( ) ;
+							while ( RcdFound77 != 0 )
+							{
+								ZM0177( -22) ;
+								Delete0177( ) ;
+								ScanKeyNext0177( ) ;
+							}
+							ScanKeyEnd0177( ) ;
+							ScanKeyStart0178( ) ;
+							while ( RcdFound78 != 0 )
+							{
+								ZM0178( -23) ;
+								Delete0178( ) ;
+								ScanKeyNext0178( ) ;
+							}
+							ScanKeyEnd0178( ) ;
+							ScanKeyStart0179( ) ;
+							while ( RcdFound79 != 0 )
+							{
+								ZM0179( -24) ;
+								Delete0179( ) ;
+								ScanKeyNext0179( ) ;
+							}
+							ScanKeyEnd0179( ) ;
+							ScanKeyStart0180( ) ;
+							while ( RcdFound80 != 0 )
+							{
+								ZM0180( -25) ;
+								Delete0180( ) ;
+								ScanKeyNext0180( ) ;
+							}
+							ScanKeyEnd0180( ) ;
+							ZM0176( -21) ;
+							Delete0176( ) ;
+							ScanKeyNext0176( ) ;
+						}
+						ScanKeyEnd0176( ) ;
+						ScanKeyStart0181( ) ;
+						while ( RcdFound81 != 0 )
+						{
+							ZM0181( -26) ;
+							Delete0181( ) ;
+							ScanKeyNext0181( ) ;
+						}
+						ScanKeyEnd0181( ) ;
+						ScanKeyStart0182( ) ;
+						while ( RcdFound82 != 0 )
+						{
+							ZM0182( -27) ;
+							Delete0182( ) ;
+							ScanKeyNext0182( ) ;
+						}
+						ScanKeyEnd0182( ) ;
+						ScanKeyStart0183( ) ;
+						while ( RcdFound83 != 0 )
+						{
+							ZM0183( -28) ;
+							Delete0183( ) ;
+							ScanKeyNext0183( ) ;
+						}
+						ScanKeyEnd0183( ) ;
+						ScanKeyStart0184( ) ;
+						while ( RcdFound84 != 0 )
+						{
+							ZM0184( -29) ;
+							Delete0184( ) ;
+							ScanKeyNext0184( ) ;
+						}
+						ScanKeyEnd0184( ) ;
+						ScanKeyStart0185( ) ;
+						while ( RcdFound85 != 0 )
+						{
+							ZM0185( -30) ;
+							Delete0185( ) ;
+							ScanKeyNext0185( ) ;
+						}
+						ScanKeyEnd0185( ) ;
+						ScanKeyStart0186( ) ;
+						while ( RcdFound86 != 0 )
+						{
+							ZM0186( -31) ;
+							Delete0186( ) ;
+							ScanKeyNext0186( ) ;
+						}
+						ScanKeyEnd0186( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000139 */
+							pr_default.execute(37, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+							pr_default.close(37);
+							dsDefault.SmartCacheProvider.SetUpdated("FEFactura") ;
+						}
+					}
+				}
+			}
+			sMode73 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0173( ) ;
+			Gx_mode = sMode73;
+		}
+
+		protected void OnDeleteControls0173( )
+		{
+			standaloneModal( ) ;
+		}
+
+		protected void EndLevel0173( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(32);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
 		public void ScanKeyStart0175( )
 		{
 			/* Using cursor BC000151 */
@@ -46,6 +231,87 @@ namespace GeneXus.Programs
 		protected void ScanKeyEnd0175( )
 		{
 			pr_default.close(49);
+		}
+
+		protected void CheckOptimisticConcurrency0175( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000124 */
+				pr_default.execute(22, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId});
+				if ( (pr_default.getStatus(22) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FETOTRetencPerceps"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(22) == 101) || ( StringUtil.StrCmp(Z52TOTCodRet, BC000124_A52TOTCodRet[0]) != 0 ) || ( Z53TOTValRetPerc != BC000124_A53TOTValRetPerc[0] ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FETOTRetencPerceps"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		protected void Delete0175( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0175( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0175( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0175( ) ;
+				AfterConfirm0175( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0175( ) ;
+					if ( AnyError == 0 )
+					{
+						/* Using cursor BC000150 */
+						pr_default.execute(48, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId});
+						pr_default.close(48);
+						dsDefault.SmartCacheProvider.SetUpdated("FETOTRetencPerceps") ;
+					}
+				}
+			}
+			sMode75 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0175( ) ;
+			Gx_mode = sMode75;
+		}
+
+		protected void OnDeleteControls0175( )
+		{
+			standaloneModal0175( ) ;
+		}
+
+		protected void EndLevel0175( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(22);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
+		protected void AfterConfirm0175( )
+		{
+		}
+
+		protected void BeforeDelete0175( )
+		{
+		}
+
+		protected void BeforeValidate0175( )
+		{
 		}
 
 		/// <summary>
@@ -167,6 +433,87 @@ namespace GeneXus.Programs
 			pr_default.close(55);
 		}
 
+		protected void CheckOptimisticConcurrency0176( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000122 */
+				pr_default.execute(20, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+				if ( (pr_default.getStatus(20) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalle"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(20) == 101) || ( Z59DETIndFact != BC000122_A59DETIndFact[0] ) || ( StringUtil.StrCmp(Z60DETIndAgenteResp, BC000122_A60DETIndAgenteResp[0]) != 0 ) || ( StringUtil.StrCmp(Z61DETNomItem, BC000122_A61DETNomItem[0]) != 0 ) || ( StringUtil.StrCmp(Z62DETDscItem, BC000122_A62DETDscItem[0]) != 0 ) || ( Z63DETCantidad != BC000122_A63DETCantidad[0] ) || ( StringUtil.StrCmp(Z64DETUniMed, BC000122_A64DETUniMed[0]) != 0 ) || ( Z65DETPrecioUnitario != BC000122_A65DETPrecioUnitario[0] ) || ( Z66DETDescuentoPct != BC000122_A66DETDescuentoPct[0] ) || ( Z67DETDescuentoMonto != BC000122_A67DETDescuentoMonto[0] ) || ( Z70DETRecargoPct != BC000122_A70DETRecargoPct[0] ) || ( Z71DETRecargoMnt != BC000122_A71DETRecargoMnt[0] ) || ( Z78DETMontoItem != BC000122_A78DETMontoItem[0] ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FEDetalle"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		protected void Delete0176( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0176( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0176( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0176( ) ;
+				AfterConfirm0176( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0176( ) ;
+					if ( AnyError == 0 )
+					{
+						/* Using cursor BC000156 */
+						pr_default.execute(54, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+						pr_default.close(54);
+						dsDefault.SmartCacheProvider.SetUpdated("FEDetalle") ;
+					}
+				}
+			}
+			sMode76 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0176( ) ;
+			Gx_mode = sMode76;
+		}
+
+		protected void OnDeleteControls0176( )
+		{
+			standaloneModal0176( ) ;
+		}
+
+		protected void EndLevel0176( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(20);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
+		protected void AfterConfirm0176( )
+		{
+		}
+
+		protected void BeforeDelete0176( )
+		{
+		}
+
+		protected void BeforeValidate0176( )
+		{
+		}
+
 		/// <summary>
 		/// -22 snapshots the key and the columns that the scan just read; the save paths that would use
 		/// the other codes are not built.
@@ -237,6 +584,87 @@ namespace GeneXus.Programs
 			pr_default.close(61);
 		}
 
+		protected void CheckOptimisticConcurrency0177( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000120 */
+				pr_default.execute(18, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+				if ( (pr_default.getStatus(18) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETCodItems"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(18) == 101) || ( StringUtil.StrCmp(Z57DETTpoCod, BC000120_A57DETTpoCod[0]) != 0 ) || ( StringUtil.StrCmp(Z58DETCod, BC000120_A58DETCod[0]) != 0 ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FEDetalleDETCodItems"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		protected void Delete0177( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0177( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0177( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0177( ) ;
+				AfterConfirm0177( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0177( ) ;
+					if ( AnyError == 0 )
+					{
+						/* Using cursor BC000162 */
+						pr_default.execute(60, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+						pr_default.close(60);
+						dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETCodItems") ;
+					}
+				}
+			}
+			sMode77 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0177( ) ;
+			Gx_mode = sMode77;
+		}
+
+		protected void OnDeleteControls0177( )
+		{
+			standaloneModal0177( ) ;
+		}
+
+		protected void EndLevel0177( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(18);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
+		protected void AfterConfirm0177( )
+		{
+		}
+
+		protected void BeforeDelete0177( )
+		{
+		}
+
+		protected void BeforeValidate0177( )
+		{
+		}
+
 		/// <summary>
 		/// -24 snapshots the key and the columns that the scan just read; the save paths that would use
 		/// the other codes are not built.
@@ -305,6 +733,87 @@ namespace GeneXus.Programs
 		protected void ScanKeyEnd0179( )
 		{
 			pr_default.close(73);
+		}
+
+		protected void CheckOptimisticConcurrency0179( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000116 */
+				pr_default.execute(14, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+				if ( (pr_default.getStatus(14) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETSubRecargos"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(14) == 101) || ( Z72DETRecargoTipo != BC000116_A72DETRecargoTipo[0] ) || ( Z73DETRecargoVal != BC000116_A73DETRecargoVal[0] ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FEDetalleDETSubRecargos"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		protected void Delete0179( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0179( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0179( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0179( ) ;
+				AfterConfirm0179( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0179( ) ;
+					if ( AnyError == 0 )
+					{
+						/* Using cursor BC000174 */
+						pr_default.execute(72, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+						pr_default.close(72);
+						dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETSubRecargos") ;
+					}
+				}
+			}
+			sMode79 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0179( ) ;
+			Gx_mode = sMode79;
+		}
+
+		protected void OnDeleteControls0179( )
+		{
+			standaloneModal0179( ) ;
+		}
+
+		protected void EndLevel0179( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(14);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
+		protected void AfterConfirm0179( )
+		{
+		}
+
+		protected void BeforeDelete0179( )
+		{
+		}
+
+		protected void BeforeValidate0179( )
+		{
 		}
 
 		/// <summary>
@@ -385,6 +894,87 @@ namespace GeneXus.Programs
 		protected void ScanKeyEnd0180( )
 		{
 			pr_default.close(79);
+		}
+
+		protected void CheckOptimisticConcurrency0180( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				/* Using cursor BC000114 */
+				pr_default.execute(12, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+				if ( (pr_default.getStatus(12) == 103) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETRetencPerceps"}), "RecordIsLocked", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+				if ( (pr_default.getStatus(12) == 101) || ( StringUtil.StrCmp(Z74DETCodRet, BC000114_A74DETCodRet[0]) != 0 ) || ( Z75DETTasa != BC000114_A75DETTasa[0] ) || ( Z76DETMntSujetoaRet != BC000114_A76DETMntSujetoaRet[0] ) || ( Z77DETValRetPerc != BC000114_A77DETValRetPerc[0] ) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"FEDetalleDETRetencPerceps"}), "RecordWasChanged", 1, "");
+					AnyError = 1;
+					return  ;
+				}
+			}
+		}
+
+		protected void Delete0180( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate0180( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0180( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls0180( ) ;
+				AfterConfirm0180( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete0180( ) ;
+					if ( AnyError == 0 )
+					{
+						/* Using cursor BC000180 */
+						pr_default.execute(78, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+						pr_default.close(78);
+						dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps") ;
+					}
+				}
+			}
+			sMode80 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel0180( ) ;
+			Gx_mode = sMode80;
+		}
+
+		protected void OnDeleteControls0180( )
+		{
+			standaloneModal0180( ) ;
+		}
+
+		protected void EndLevel0180( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+			{
+				pr_default.close(12);
+			}
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
+
+		protected void AfterConfirm0180( )
+		{
+		}
+
+		protected void BeforeDelete0180( )
+		{
+		}
+
+		protected void BeforeValidate0180( )
+		{
 		}
 	}
 }

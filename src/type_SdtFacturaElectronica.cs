@@ -31,7 +31,15 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The messages that the last Load left, such as a key that is not stored.
+		/// Deletes the invoice that Load filled, with all its rows, in the caller's transaction.
+		/// </summary>
+		public void Delete( )
+		{
+			trn.Delete( );
+		}
+
+		/// <summary>
+		/// The messages that Load and Delete left, such as a key that is not stored.
 		/// </summary>
 		public msglist GetMessages( )
 		{

@@ -63,6 +63,67 @@ namespace FacturaElectronica.Tests
 			Assert.Empty( factura.gxTpr_Detalle );
 		}
 
+		private static readonly string[] Tables = {"FEFactura", "FEEmiTelefonos", "FETOTRetencPerceps", "FEDetalle", "FEDetalleDETCodItems", "FEDetalleDetSubDescuentos",
+			"FEDetalleDETSubRecargos", "FEDetalleDETRetencPerceps", "FESubTotalInfo", "FEDscRcgGlobal", "FEMediosPago", "FEReferencia", "FacturaElectronicaMotivoDeRech", "FacturaElectronicaMotivoDeRecE"};
+
+		/// <summary>
+		/// Invoice id of company 1 on Day with a row in FEFactura and in eleven of its thirteen levels.
+		/// </summary>
+		private void StoreInvoiceWithRows( long id )
+		{
+			db.Exec( "INSERT INTO [FEFactura] ([EmpresaId], [FEFechaAlta], [FECabId], [FEIDDocSerie], [FETOTMntTotal], [FECabTmstFirma], [FEFacturaEsExterna]) VALUES (1, @p0, @p1, 'A', 370, @p2, 1)", Day, id, Day.AddHours( 9.5 ) );
+			db.Exec( "INSERT INTO [FEEmiTelefonos] VALUES (1, @p0, @p1, '099111222')", Day, id );
+			db.Exec( "INSERT INTO [FETOTRetencPerceps] VALUES (1, @p0, @p1, 1, 'R1', 12.5)", Day, id );
+			db.Exec( "INSERT INTO [FEDetalle] ([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DETNomItem], [DETMontoItem]) VALUES (1, @p0, @p1, 1, 'Tornillo', 250), (1, @p0, @p1, 2, 'Tuerca', 120)", Day, id );
+			db.Exec( "INSERT INTO [FEDetalleDETCodItems] VALUES (1, @p0, @p1, 1, 1, 'INT1', 'T-100'), (1, @p0, @p1, 2, 1, 'INT1', 'T-200')", Day, id );
+			db.Exec( "INSERT INTO [FEDetalleDetSubDescuentos] VALUES (1, @p0, @p1, 1, 1, 1, 12)", Day, id );
+			db.Exec( "INSERT INTO [FEDetalleDETSubRecargos] VALUES (1, @p0, @p1, 1, 1, 2, 3)", Day, id );
+			db.Exec( "INSERT INTO [FEDetalleDETRetencPerceps] VALUES (1, @p0, @p1, 1, 1, 'R1', 2.5, 250, 6.25)", Day, id );
+			db.Exec( "INSERT INTO [FESubTotalInfo] VALUES (1, @p0, @p1, 1, 'Subtotal', 1, 370)", Day, id );
+			db.Exec( "INSERT INTO [FEMediosPago] VALUES (1, @p0, @p1, 1, 1, 'Efectivo', 1, 370)", Day, id );
+			db.Exec( "INSERT INTO [FEReferencia] VALUES (1, @p0, @p1, 1, 0, 111, 'A', 999, 'Anula', @p0)", Day, id );
+			db.Exec( "INSERT INTO [FacturaElectronicaMotivoDeRech] VALUES (1, @p0, @p1, 'E01', 'Glosa', NULL)", Day, id );
+		}
+
+		private long Rows( long id )
+		{
+			long rows = 0;
+			foreach ( string table in Tables )
+			{
+				rows += (long)db.Scalar( "SELECT COUNT(*) FROM [" + table + "] WHERE [FECabId] = @p0", id );
+			}
+			return rows;
+		}
+
+		[Fact]
+		public void DeleteRemovesTheLoadedInvoiceWithEveryRowOfItsLevelsAndLeavesTheOthers( )
+		{
+			StoreInvoiceWithRows( 7 );
+			StoreInvoiceWithRows( 8 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.Load( 1, Day, 7 );
+			factura.Delete( );
+			Assert.Empty( factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( (0L, 14L), (Rows( 7 ), Rows( 8 )) );
+		}
+
+		[Fact]
+		public void DeleteOfAHeaderChangedSinceTheLoadLeavesWasChangedAndDeletesNothing( )
+		{
+			StoreInvoiceWithRows( 7 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.Load( 1, Day, 7 );
+			context.CommitDataStores( "test" );
+			db.Exec( "UPDATE [FEFactura] SET [FETOTMntTotal] = 380 WHERE [FECabId] = 7" );
+			factura.Delete( );
+			Assert.Equal( new[] {"FEFactura: el registro fue modificado por otro usuario"}, factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( 14L, Rows( 7 ) );
+		}
+
 		[Fact]
 		public void NextFECabIdIsOneMoreThanTheHighestOfTheCompanyOnThatDate( )
 		{
