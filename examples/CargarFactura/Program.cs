@@ -1,6 +1,7 @@
 // Loads one invoice through the FacturaElectronica business component and prints its header
-// and its lines with their sub-lines. From the project's root:
-//   dotnet run --project examples/CargarFactura -- EmpresaId FEFechaAlta FECabId [\config:FILE]
+// and its lines with their sub-lines; with the last word borrar it then deletes the invoice and
+// commits when the delete leaves no message. From the project's root:
+//   dotnet run --project examples/CargarFactura -- EmpresaId FEFechaAlta FECabId [\config:FILE] [borrar]
 // e.g. dotnet run --project examples/CargarFactura -- 1 2026-12-01 1
 using System;
 using System.Globalization;
@@ -42,5 +43,18 @@ foreach ( SdtFacturaElectronica_Detalle d in f.gxTpr_Detalle )
 	foreach ( SdtFacturaElectronica_Detalle_DETRetencPerceps r in d.gxTpr_Detretencperceps )
 	{
 		Console.WriteLine( $"    retención {r.gxTpr_Detcodret} {r.gxTpr_Dettasa}% de {r.gxTpr_Detmntsujetoaret} = {r.gxTpr_Detvalretperc}" );
+	}
+}
+if ( args[^1] == "borrar" )
+{
+	f.Delete( );
+	foreach ( string message in f.GetMessages( ) )
+	{
+		Console.WriteLine( message );
+	}
+	if ( f.GetMessages( ).Count == 0 )
+	{
+		context.CommitDataStores( "CargarFactura" );
+		Console.WriteLine( "Factura borrada" );
 	}
 }
