@@ -17,18 +17,18 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Detnrolindet { get; set; }
-		public short gxTpr_Detindfact { get; set; }
-		public string gxTpr_Detindagenteresp { get; set; } = "";
-		public string gxTpr_Detnomitem { get; set; } = "";
-		public string gxTpr_Detdscitem { get; set; } = "";
-		public decimal gxTpr_Detcantidad { get; set; }
-		public string gxTpr_Detunimed { get; set; } = "";
-		public decimal gxTpr_Detpreciounitario { get; set; }
-		public decimal gxTpr_Detdescuentopct { get; set; }
-		public decimal gxTpr_Detdescuentomonto { get; set; }
-		public decimal gxTpr_Detrecargopct { get; set; }
-		public decimal gxTpr_Detrecargomnt { get; set; }
-		public decimal gxTpr_Detmontoitem { get; set; }
+		public short gxTpr_Detindfact { get; set { field = value; gxTpr_Detindfact_N = 0; } }
+		public string gxTpr_Detindagenteresp { get; set { field = value; gxTpr_Detindagenteresp_N = 0; } } = "";
+		public string gxTpr_Detnomitem { get; set { field = value; gxTpr_Detnomitem_N = 0; } } = "";
+		public string gxTpr_Detdscitem { get; set { field = value; gxTpr_Detdscitem_N = 0; } } = "";
+		public decimal gxTpr_Detcantidad { get; set { field = value; gxTpr_Detcantidad_N = 0; } }
+		public string gxTpr_Detunimed { get; set { field = value; gxTpr_Detunimed_N = 0; } } = "";
+		public decimal gxTpr_Detpreciounitario { get; set { field = value; gxTpr_Detpreciounitario_N = 0; } }
+		public decimal gxTpr_Detdescuentopct { get; set { field = value; gxTpr_Detdescuentopct_N = 0; } }
+		public decimal gxTpr_Detdescuentomonto { get; set { field = value; gxTpr_Detdescuentomonto_N = 0; } }
+		public decimal gxTpr_Detrecargopct { get; set { field = value; gxTpr_Detrecargopct_N = 0; } }
+		public decimal gxTpr_Detrecargomnt { get; set { field = value; gxTpr_Detrecargomnt_N = 0; } }
+		public decimal gxTpr_Detmontoitem { get; set { field = value; gxTpr_Detmontoitem_N = 0; } }
 		public short gxTpr_Detnrolindet_Z { get; set; }
 		public short gxTpr_Detindfact_Z { get; set; }
 		public string gxTpr_Detindagenteresp_Z { get; set; } = "";

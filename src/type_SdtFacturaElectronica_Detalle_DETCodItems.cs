@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Detcoditemid { get; set; }
-		public string gxTpr_Dettpocod { get; set; } = "";
-		public string gxTpr_Detcod { get; set; } = "";
+		public string gxTpr_Dettpocod { get; set { field = value; gxTpr_Dettpocod_N = 0; } } = "";
+		public string gxTpr_Detcod { get; set { field = value; gxTpr_Detcod_N = 0; } } = "";
 		public short gxTpr_Detcoditemid_Z { get; set; }
 		public string gxTpr_Dettpocod_Z { get; set; } = "";
 		public string gxTpr_Detcod_Z { get; set; } = "";

@@ -17,10 +17,10 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Detretpercid { get; set; }
-		public string gxTpr_Detcodret { get; set; } = "";
-		public decimal gxTpr_Dettasa { get; set; }
-		public decimal gxTpr_Detmntsujetoaret { get; set; }
-		public decimal gxTpr_Detvalretperc { get; set; }
+		public string gxTpr_Detcodret { get; set { field = value; gxTpr_Detcodret_N = 0; } } = "";
+		public decimal gxTpr_Dettasa { get; set { field = value; gxTpr_Dettasa_N = 0; } }
+		public decimal gxTpr_Detmntsujetoaret { get; set { field = value; gxTpr_Detmntsujetoaret_N = 0; } }
+		public decimal gxTpr_Detvalretperc { get; set { field = value; gxTpr_Detvalretperc_N = 0; } }
 		public short gxTpr_Detretpercid_Z { get; set; }
 		public string gxTpr_Detcodret_Z { get; set; } = "";
 		public decimal gxTpr_Dettasa_Z { get; set; }

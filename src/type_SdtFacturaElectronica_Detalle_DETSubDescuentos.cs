@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Detdescid { get; set; }
-		public short gxTpr_Detdesctipo { get; set; }
-		public decimal gxTpr_Detdescval { get; set; }
+		public short gxTpr_Detdesctipo { get; set { field = value; gxTpr_Detdesctipo_N = 0; } }
+		public decimal gxTpr_Detdescval { get; set { field = value; gxTpr_Detdescval_N = 0; } }
 		public short gxTpr_Detdescid_Z { get; set; }
 		public short gxTpr_Detdesctipo_Z { get; set; }
 		public decimal gxTpr_Detdescval_Z { get; set; }

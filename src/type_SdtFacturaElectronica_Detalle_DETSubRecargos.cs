@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Detrecargoid { get; set; }
-		public short gxTpr_Detrecargotipo { get; set; }
-		public decimal gxTpr_Detrecargoval { get; set; }
+		public short gxTpr_Detrecargotipo { get; set { field = value; gxTpr_Detrecargotipo_N = 0; } }
+		public decimal gxTpr_Detrecargoval { get; set { field = value; gxTpr_Detrecargoval_N = 0; } }
 		public short gxTpr_Detrecargoid_Z { get; set; }
 		public short gxTpr_Detrecargotipo_Z { get; set; }
 		public decimal gxTpr_Detrecargoval_Z { get; set; }

@@ -17,12 +17,12 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Drgnrolindr { get; set; }
-		public string gxTpr_Drgtpomovdr { get; set; } = "";
-		public short gxTpr_Drgtpodr { get; set; }
-		public short gxTpr_Drgcoddr { get; set; }
-		public string gxTpr_Drgglosadr { get; set; } = "";
-		public decimal gxTpr_Drgvalordr { get; set; }
-		public short gxTpr_Drgindfactdr { get; set; }
+		public string gxTpr_Drgtpomovdr { get; set { field = value; gxTpr_Drgtpomovdr_N = 0; } } = "";
+		public short gxTpr_Drgtpodr { get; set { field = value; gxTpr_Drgtpodr_N = 0; } }
+		public short gxTpr_Drgcoddr { get; set { field = value; gxTpr_Drgcoddr_N = 0; } }
+		public string gxTpr_Drgglosadr { get; set { field = value; gxTpr_Drgglosadr_N = 0; } } = "";
+		public decimal gxTpr_Drgvalordr { get; set { field = value; gxTpr_Drgvalordr_N = 0; } }
+		public short gxTpr_Drgindfactdr { get; set { field = value; gxTpr_Drgindfactdr_N = 0; } }
 		public short gxTpr_Drgnrolindr_Z { get; set; }
 		public string gxTpr_Drgtpomovdr_Z { get; set; } = "";
 		public short gxTpr_Drgtpodr_Z { get; set; }

@@ -17,10 +17,10 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Mpnrolinmp { get; set; }
-		public short gxTpr_Mpcodmp { get; set; }
-		public string gxTpr_Mpglosamp { get; set; } = "";
-		public short gxTpr_Mpordenmp { get; set; }
-		public decimal gxTpr_Mpvalorpago { get; set; }
+		public short gxTpr_Mpcodmp { get; set { field = value; gxTpr_Mpcodmp_N = 0; } }
+		public string gxTpr_Mpglosamp { get; set { field = value; gxTpr_Mpglosamp_N = 0; } } = "";
+		public short gxTpr_Mpordenmp { get; set { field = value; gxTpr_Mpordenmp_N = 0; } }
+		public decimal gxTpr_Mpvalorpago { get; set { field = value; gxTpr_Mpvalorpago_N = 0; } }
 		public short gxTpr_Mpnrolinmp_Z { get; set; }
 		public short gxTpr_Mpcodmp_Z { get; set; }
 		public string gxTpr_Mpglosamp_Z { get; set; } = "";

@@ -17,8 +17,8 @@ namespace GeneXus.Programs
 		public string gxTpr_Mode { get; set; } = "";
 		public short gxTpr_Modified { get; set; }
 		public short gxTpr_Totretencpercepsid { get; set; }
-		public string gxTpr_Totcodret { get; set; } = "";
-		public decimal gxTpr_Totvalretperc { get; set; }
+		public string gxTpr_Totcodret { get; set { field = value; gxTpr_Totcodret_N = 0; } } = "";
+		public decimal gxTpr_Totvalretperc { get; set { field = value; gxTpr_Totvalretperc_N = 0; } }
 		public short gxTpr_Totretencpercepsid_Z { get; set; }
 		public string gxTpr_Totcodret_Z { get; set; } = "";
 		public decimal gxTpr_Totvalretperc_Z { get; set; }
