@@ -35,11 +35,22 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Loads the invoice whose key is {EmpresaId, FEFechaAlta, FECabId} into the SDT: the header through
-		/// cursor 38, then the rows of every level, those of levels 77 to 80 under their Detalle line. The SDT
-		/// ends in mode UPD, or in mode INS with a not-found message when the key is not stored.
+		/// cursor 38, then the rows of every level, those of levels 77 to 80 under their Detalle line, in place of
+		/// the rows that the SDT held. The SDT ends in mode UPD, or in mode INS with a not-found message when the
+		/// key is not stored.
 		/// </summary>
 		public void LoadKey( Object[] obj )
 		{
+			bcFacturaElectronica.gxTpr_Emitelefonos.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Totretencperceps.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Detalle.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Subtotalinfo.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Dscrcgglobal.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Mediospago.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Referencia.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Motivoderechazo.Clear( ) ;
+			bcFacturaElectronica.gxTpr_Motivoderechazoee.Clear( ) ;
+			nGXsfl_76_idx = 0;
 			A1EmpresaId = (long)obj[0];
 			A2FEFechaAlta = (DateTime)obj[1];
 			A3FECabId = (long)obj[2];
@@ -172,6 +183,33 @@ namespace GeneXus.Programs
 			RowToVars73( bcFacturaElectronica, 0) ;
 			Gx_mode = "DLT";
 			Delete0173( ) ;
+		}
+
+		/// <summary>
+		/// Saves the invoice that the SDT holds, in the caller's transaction: a header in mode UPD is updated,
+		/// one in any other mode inserted under a new FECabId, and the rows of every level saved by their own
+		/// mode. With no message the SDT is read again as stored; else GetMessages tells why.
+		/// </summary>
+		public void Save( )
+		{
+			AnyError = 0;
+			RowToVars73( bcFacturaElectronica, 0) ;
+			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				Update0173( ) ;
+			}
+			else
+			{
+				Gx_mode = "INS";
+				standaloneNotModal( ) ;
+				standaloneModal( ) ;
+				Insert0173( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				KeyVarsToRow73( bcFacturaElectronica) ;
+				LoadKey( new Object[] {bcFacturaElectronica.gxTpr_Empresaid, bcFacturaElectronica.gxTpr_Fefechaalta, bcFacturaElectronica.gxTpr_Fecabid});
+			}
 		}
 
 		public msglist GetMessages( )
@@ -870,6 +908,233 @@ namespace GeneXus.Programs
 			BC00012_n247FERechazoEEGlosa = new bool[] {false} ;
 			BC00012_A302FERechazoEEDescripcion = new string[] {""} ;
 			BC00012_n302FERechazoEEDescripcion = new bool[] {false} ;
+			BC000127_A18FEEMITelefono = new string[] {""} ;
+			BC000141_A18FEEMITelefono = new string[] {""} ;
+			BC000142_A18FEEMITelefono = new string[] {""} ;
+			BC000125_A164TOTRetencPercepsId = new short[1] ;
+			BC000125_A52TOTCodRet = new string[] {""} ;
+			BC000125_n52TOTCodRet = new bool[] {false} ;
+			BC000125_A53TOTValRetPerc = new decimal[1] ;
+			BC000125_n53TOTValRetPerc = new bool[] {false} ;
+			BC000146_A164TOTRetencPercepsId = new short[1] ;
+			BC000146_A52TOTCodRet = new string[] {""} ;
+			BC000146_n52TOTCodRet = new bool[] {false} ;
+			BC000146_A53TOTValRetPerc = new decimal[1] ;
+			BC000146_n53TOTValRetPerc = new bool[] {false} ;
+			BC000147_A164TOTRetencPercepsId = new short[1] ;
+			BC000123_A56DETNroLinDet = new short[1] ;
+			BC000123_A59DETIndFact = new short[1] ;
+			BC000123_n59DETIndFact = new bool[] {false} ;
+			BC000123_A60DETIndAgenteResp = new string[] {""} ;
+			BC000123_n60DETIndAgenteResp = new bool[] {false} ;
+			BC000123_A61DETNomItem = new string[] {""} ;
+			BC000123_n61DETNomItem = new bool[] {false} ;
+			BC000123_A62DETDscItem = new string[] {""} ;
+			BC000123_n62DETDscItem = new bool[] {false} ;
+			BC000123_A63DETCantidad = new decimal[1] ;
+			BC000123_n63DETCantidad = new bool[] {false} ;
+			BC000123_A64DETUniMed = new string[] {""} ;
+			BC000123_n64DETUniMed = new bool[] {false} ;
+			BC000123_A65DETPrecioUnitario = new decimal[1] ;
+			BC000123_n65DETPrecioUnitario = new bool[] {false} ;
+			BC000123_A66DETDescuentoPct = new decimal[1] ;
+			BC000123_n66DETDescuentoPct = new bool[] {false} ;
+			BC000123_A67DETDescuentoMonto = new decimal[1] ;
+			BC000123_n67DETDescuentoMonto = new bool[] {false} ;
+			BC000123_A70DETRecargoPct = new decimal[1] ;
+			BC000123_n70DETRecargoPct = new bool[] {false} ;
+			BC000123_A71DETRecargoMnt = new decimal[1] ;
+			BC000123_n71DETRecargoMnt = new bool[] {false} ;
+			BC000123_A78DETMontoItem = new decimal[1] ;
+			BC000123_n78DETMontoItem = new bool[] {false} ;
+			BC000152_A56DETNroLinDet = new short[1] ;
+			BC000152_A59DETIndFact = new short[1] ;
+			BC000152_n59DETIndFact = new bool[] {false} ;
+			BC000152_A60DETIndAgenteResp = new string[] {""} ;
+			BC000152_n60DETIndAgenteResp = new bool[] {false} ;
+			BC000152_A61DETNomItem = new string[] {""} ;
+			BC000152_n61DETNomItem = new bool[] {false} ;
+			BC000152_A62DETDscItem = new string[] {""} ;
+			BC000152_n62DETDscItem = new bool[] {false} ;
+			BC000152_A63DETCantidad = new decimal[1] ;
+			BC000152_n63DETCantidad = new bool[] {false} ;
+			BC000152_A64DETUniMed = new string[] {""} ;
+			BC000152_n64DETUniMed = new bool[] {false} ;
+			BC000152_A65DETPrecioUnitario = new decimal[1] ;
+			BC000152_n65DETPrecioUnitario = new bool[] {false} ;
+			BC000152_A66DETDescuentoPct = new decimal[1] ;
+			BC000152_n66DETDescuentoPct = new bool[] {false} ;
+			BC000152_A67DETDescuentoMonto = new decimal[1] ;
+			BC000152_n67DETDescuentoMonto = new bool[] {false} ;
+			BC000152_A70DETRecargoPct = new decimal[1] ;
+			BC000152_n70DETRecargoPct = new bool[] {false} ;
+			BC000152_A71DETRecargoMnt = new decimal[1] ;
+			BC000152_n71DETRecargoMnt = new bool[] {false} ;
+			BC000152_A78DETMontoItem = new decimal[1] ;
+			BC000152_n78DETMontoItem = new bool[] {false} ;
+			BC000153_A56DETNroLinDet = new short[1] ;
+			BC000121_A165DETCodItemId = new short[1] ;
+			BC000121_A57DETTpoCod = new string[] {""} ;
+			BC000121_n57DETTpoCod = new bool[] {false} ;
+			BC000121_A58DETCod = new string[] {""} ;
+			BC000121_n58DETCod = new bool[] {false} ;
+			BC000158_A165DETCodItemId = new short[1] ;
+			BC000158_A57DETTpoCod = new string[] {""} ;
+			BC000158_n57DETTpoCod = new bool[] {false} ;
+			BC000158_A58DETCod = new string[] {""} ;
+			BC000158_n58DETCod = new bool[] {false} ;
+			BC000159_A165DETCodItemId = new short[1] ;
+			BC000119_A166DETDescId = new short[1] ;
+			BC000119_A68DETDescTipo = new short[1] ;
+			BC000119_n68DETDescTipo = new bool[] {false} ;
+			BC000119_A69DETDescVal = new decimal[1] ;
+			BC000119_n69DETDescVal = new bool[] {false} ;
+			BC000164_A166DETDescId = new short[1] ;
+			BC000164_A68DETDescTipo = new short[1] ;
+			BC000164_n68DETDescTipo = new bool[] {false} ;
+			BC000164_A69DETDescVal = new decimal[1] ;
+			BC000164_n69DETDescVal = new bool[] {false} ;
+			BC000165_A166DETDescId = new short[1] ;
+			BC000117_A167DetRecargoId = new short[1] ;
+			BC000117_A72DETRecargoTipo = new short[1] ;
+			BC000117_n72DETRecargoTipo = new bool[] {false} ;
+			BC000117_A73DETRecargoVal = new decimal[1] ;
+			BC000117_n73DETRecargoVal = new bool[] {false} ;
+			BC000170_A167DetRecargoId = new short[1] ;
+			BC000170_A72DETRecargoTipo = new short[1] ;
+			BC000170_n72DETRecargoTipo = new bool[] {false} ;
+			BC000170_A73DETRecargoVal = new decimal[1] ;
+			BC000170_n73DETRecargoVal = new bool[] {false} ;
+			BC000171_A167DetRecargoId = new short[1] ;
+			BC000115_A168DetRetPercId = new short[1] ;
+			BC000115_A74DETCodRet = new string[] {""} ;
+			BC000115_n74DETCodRet = new bool[] {false} ;
+			BC000115_A75DETTasa = new decimal[1] ;
+			BC000115_n75DETTasa = new bool[] {false} ;
+			BC000115_A76DETMntSujetoaRet = new decimal[1] ;
+			BC000115_n76DETMntSujetoaRet = new bool[] {false} ;
+			BC000115_A77DETValRetPerc = new decimal[1] ;
+			BC000115_n77DETValRetPerc = new bool[] {false} ;
+			BC000176_A168DetRetPercId = new short[1] ;
+			BC000176_A74DETCodRet = new string[] {""} ;
+			BC000176_n74DETCodRet = new bool[] {false} ;
+			BC000176_A75DETTasa = new decimal[1] ;
+			BC000176_n75DETTasa = new bool[] {false} ;
+			BC000176_A76DETMntSujetoaRet = new decimal[1] ;
+			BC000176_n76DETMntSujetoaRet = new bool[] {false} ;
+			BC000176_A77DETValRetPerc = new decimal[1] ;
+			BC000176_n77DETValRetPerc = new bool[] {false} ;
+			BC000177_A168DetRetPercId = new short[1] ;
+			BC000113_A79SUBNroSTI = new short[1] ;
+			BC000113_A80SUBGlosaSTI = new string[] {""} ;
+			BC000113_n80SUBGlosaSTI = new bool[] {false} ;
+			BC000113_A81SUBOrdenSTI = new short[1] ;
+			BC000113_n81SUBOrdenSTI = new bool[] {false} ;
+			BC000113_A82SUBValSubtotSTI = new decimal[1] ;
+			BC000113_n82SUBValSubtotSTI = new bool[] {false} ;
+			BC000182_A79SUBNroSTI = new short[1] ;
+			BC000182_A80SUBGlosaSTI = new string[] {""} ;
+			BC000182_n80SUBGlosaSTI = new bool[] {false} ;
+			BC000182_A81SUBOrdenSTI = new short[1] ;
+			BC000182_n81SUBOrdenSTI = new bool[] {false} ;
+			BC000182_A82SUBValSubtotSTI = new decimal[1] ;
+			BC000182_n82SUBValSubtotSTI = new bool[] {false} ;
+			BC000183_A79SUBNroSTI = new short[1] ;
+			BC000111_A83DRGNroLinDR = new short[1] ;
+			BC000111_A84DRGTpoMovDR = new string[] {""} ;
+			BC000111_n84DRGTpoMovDR = new bool[] {false} ;
+			BC000111_A85DRGTpoDR = new short[1] ;
+			BC000111_n85DRGTpoDR = new bool[] {false} ;
+			BC000111_A86DRGCodDR = new short[1] ;
+			BC000111_n86DRGCodDR = new bool[] {false} ;
+			BC000111_A87DRGGlosaDR = new string[] {""} ;
+			BC000111_n87DRGGlosaDR = new bool[] {false} ;
+			BC000111_A88DRGValorDR = new decimal[1] ;
+			BC000111_n88DRGValorDR = new bool[] {false} ;
+			BC000111_A89DRGIndFactDR = new short[1] ;
+			BC000111_n89DRGIndFactDR = new bool[] {false} ;
+			BC000188_A83DRGNroLinDR = new short[1] ;
+			BC000188_A84DRGTpoMovDR = new string[] {""} ;
+			BC000188_n84DRGTpoMovDR = new bool[] {false} ;
+			BC000188_A85DRGTpoDR = new short[1] ;
+			BC000188_n85DRGTpoDR = new bool[] {false} ;
+			BC000188_A86DRGCodDR = new short[1] ;
+			BC000188_n86DRGCodDR = new bool[] {false} ;
+			BC000188_A87DRGGlosaDR = new string[] {""} ;
+			BC000188_n87DRGGlosaDR = new bool[] {false} ;
+			BC000188_A88DRGValorDR = new decimal[1] ;
+			BC000188_n88DRGValorDR = new bool[] {false} ;
+			BC000188_A89DRGIndFactDR = new short[1] ;
+			BC000188_n89DRGIndFactDR = new bool[] {false} ;
+			BC000189_A83DRGNroLinDR = new short[1] ;
+			BC00019_A90MPNroLinMP = new short[1] ;
+			BC00019_A91MPCodMP = new short[1] ;
+			BC00019_n91MPCodMP = new bool[] {false} ;
+			BC00019_A92MPGlosaMP = new string[] {""} ;
+			BC00019_n92MPGlosaMP = new bool[] {false} ;
+			BC00019_A93MPOrdenMP = new short[1] ;
+			BC00019_n93MPOrdenMP = new bool[] {false} ;
+			BC00019_A94MPValorPago = new decimal[1] ;
+			BC00019_n94MPValorPago = new bool[] {false} ;
+			BC000194_A90MPNroLinMP = new short[1] ;
+			BC000194_A91MPCodMP = new short[1] ;
+			BC000194_n91MPCodMP = new bool[] {false} ;
+			BC000194_A92MPGlosaMP = new string[] {""} ;
+			BC000194_n92MPGlosaMP = new bool[] {false} ;
+			BC000194_A93MPOrdenMP = new short[1] ;
+			BC000194_n93MPOrdenMP = new bool[] {false} ;
+			BC000194_A94MPValorPago = new decimal[1] ;
+			BC000194_n94MPValorPago = new bool[] {false} ;
+			BC000195_A90MPNroLinMP = new short[1] ;
+			BC00017_A95REFNroLinRef = new short[1] ;
+			BC00017_A96REFIndGlobal = new short[1] ;
+			BC00017_n96REFIndGlobal = new bool[] {false} ;
+			BC00017_A97REFTpoDocRef = new short[1] ;
+			BC00017_n97REFTpoDocRef = new bool[] {false} ;
+			BC00017_A98REFSerie = new string[] {""} ;
+			BC00017_n98REFSerie = new bool[] {false} ;
+			BC00017_A99REFNroCFERef = new long[1] ;
+			BC00017_n99REFNroCFERef = new bool[] {false} ;
+			BC00017_A100REFRazonRef = new string[] {""} ;
+			BC00017_n100REFRazonRef = new bool[] {false} ;
+			BC00017_A101REFFechaCFEref = new DateTime[] {DateTime.MinValue} ;
+			BC00017_n101REFFechaCFEref = new bool[] {false} ;
+			BC0001100_A95REFNroLinRef = new short[1] ;
+			BC0001100_A96REFIndGlobal = new short[1] ;
+			BC0001100_n96REFIndGlobal = new bool[] {false} ;
+			BC0001100_A97REFTpoDocRef = new short[1] ;
+			BC0001100_n97REFTpoDocRef = new bool[] {false} ;
+			BC0001100_A98REFSerie = new string[] {""} ;
+			BC0001100_n98REFSerie = new bool[] {false} ;
+			BC0001100_A99REFNroCFERef = new long[1] ;
+			BC0001100_n99REFNroCFERef = new bool[] {false} ;
+			BC0001100_A100REFRazonRef = new string[] {""} ;
+			BC0001100_n100REFRazonRef = new bool[] {false} ;
+			BC0001100_A101REFFechaCFEref = new DateTime[] {DateTime.MinValue} ;
+			BC0001100_n101REFFechaCFEref = new bool[] {false} ;
+			BC0001101_A95REFNroLinRef = new short[1] ;
+			BC00015_A221FERechazoMotivo = new string[] {""} ;
+			BC00015_A222FERechazoGlosa = new string[] {""} ;
+			BC00015_n222FERechazoGlosa = new bool[] {false} ;
+			BC00015_A301FERechazoDescripcion = new string[] {""} ;
+			BC00015_n301FERechazoDescripcion = new bool[] {false} ;
+			BC0001106_A221FERechazoMotivo = new string[] {""} ;
+			BC0001106_A222FERechazoGlosa = new string[] {""} ;
+			BC0001106_n222FERechazoGlosa = new bool[] {false} ;
+			BC0001106_A301FERechazoDescripcion = new string[] {""} ;
+			BC0001106_n301FERechazoDescripcion = new bool[] {false} ;
+			BC0001107_A221FERechazoMotivo = new string[] {""} ;
+			BC00013_A246FERechazoEEMotivo = new string[] {""} ;
+			BC00013_A247FERechazoEEGlosa = new string[] {""} ;
+			BC00013_n247FERechazoEEGlosa = new bool[] {false} ;
+			BC00013_A302FERechazoEEDescripcion = new string[] {""} ;
+			BC00013_n302FERechazoEEDescripcion = new bool[] {false} ;
+			BC0001112_A246FERechazoEEMotivo = new string[] {""} ;
+			BC0001112_A247FERechazoEEGlosa = new string[] {""} ;
+			BC0001112_n247FERechazoEEGlosa = new bool[] {false} ;
+			BC0001112_A302FERechazoEEDescripcion = new string[] {""} ;
+			BC0001112_n302FERechazoEEDescripcion = new bool[] {false} ;
+			BC0001113_A246FERechazoEEMotivo = new string[] {""} ;
 			Object[][] buffers = new Object[116][];
 			buffers[38] = new Object[] {
 				BC000140_A2FEFechaAlta, BC000140_A3FECabId, BC000140_A4FEIDDocTipoCFE, BC000140_n4FEIDDocTipoCFE, BC000140_A5FEIDDocSerie, BC000140_n5FEIDDocSerie, BC000140_A6FEIDDocNro, BC000140_n6FEIDDocNro,
@@ -1010,6 +1275,137 @@ namespace GeneXus.Programs
 			};
 			buffers[0] = new Object[] {
 				BC00012_A246FERechazoEEMotivo, BC00012_A247FERechazoEEGlosa, BC00012_n247FERechazoEEGlosa, BC00012_A302FERechazoEEDescripcion, BC00012_n302FERechazoEEDescripcion
+			};
+			buffers[25] = new Object[] {
+				BC000127_A18FEEMITelefono
+			};
+			buffers[39] = new Object[] {
+				BC000141_A18FEEMITelefono
+			};
+			buffers[40] = new Object[] {
+				BC000142_A18FEEMITelefono
+			};
+			buffers[23] = new Object[] {
+				BC000125_A164TOTRetencPercepsId, BC000125_A52TOTCodRet, BC000125_n52TOTCodRet, BC000125_A53TOTValRetPerc, BC000125_n53TOTValRetPerc
+			};
+			buffers[44] = new Object[] {
+				BC000146_A164TOTRetencPercepsId, BC000146_A52TOTCodRet, BC000146_n52TOTCodRet, BC000146_A53TOTValRetPerc, BC000146_n53TOTValRetPerc
+			};
+			buffers[45] = new Object[] {
+				BC000147_A164TOTRetencPercepsId
+			};
+			buffers[21] = new Object[] {
+				BC000123_A56DETNroLinDet, BC000123_A59DETIndFact, BC000123_n59DETIndFact, BC000123_A60DETIndAgenteResp, BC000123_n60DETIndAgenteResp, BC000123_A61DETNomItem, BC000123_n61DETNomItem, BC000123_A62DETDscItem,
+				BC000123_n62DETDscItem, BC000123_A63DETCantidad, BC000123_n63DETCantidad, BC000123_A64DETUniMed, BC000123_n64DETUniMed, BC000123_A65DETPrecioUnitario, BC000123_n65DETPrecioUnitario, BC000123_A66DETDescuentoPct,
+				BC000123_n66DETDescuentoPct, BC000123_A67DETDescuentoMonto, BC000123_n67DETDescuentoMonto, BC000123_A70DETRecargoPct, BC000123_n70DETRecargoPct, BC000123_A71DETRecargoMnt, BC000123_n71DETRecargoMnt, BC000123_A78DETMontoItem,
+				BC000123_n78DETMontoItem
+			};
+			buffers[50] = new Object[] {
+				BC000152_A56DETNroLinDet, BC000152_A59DETIndFact, BC000152_n59DETIndFact, BC000152_A60DETIndAgenteResp, BC000152_n60DETIndAgenteResp, BC000152_A61DETNomItem, BC000152_n61DETNomItem, BC000152_A62DETDscItem,
+				BC000152_n62DETDscItem, BC000152_A63DETCantidad, BC000152_n63DETCantidad, BC000152_A64DETUniMed, BC000152_n64DETUniMed, BC000152_A65DETPrecioUnitario, BC000152_n65DETPrecioUnitario, BC000152_A66DETDescuentoPct,
+				BC000152_n66DETDescuentoPct, BC000152_A67DETDescuentoMonto, BC000152_n67DETDescuentoMonto, BC000152_A70DETRecargoPct, BC000152_n70DETRecargoPct, BC000152_A71DETRecargoMnt, BC000152_n71DETRecargoMnt, BC000152_A78DETMontoItem,
+				BC000152_n78DETMontoItem
+			};
+			buffers[51] = new Object[] {
+				BC000153_A56DETNroLinDet
+			};
+			buffers[19] = new Object[] {
+				BC000121_A165DETCodItemId, BC000121_A57DETTpoCod, BC000121_n57DETTpoCod, BC000121_A58DETCod, BC000121_n58DETCod
+			};
+			buffers[56] = new Object[] {
+				BC000158_A165DETCodItemId, BC000158_A57DETTpoCod, BC000158_n57DETTpoCod, BC000158_A58DETCod, BC000158_n58DETCod
+			};
+			buffers[57] = new Object[] {
+				BC000159_A165DETCodItemId
+			};
+			buffers[17] = new Object[] {
+				BC000119_A166DETDescId, BC000119_A68DETDescTipo, BC000119_n68DETDescTipo, BC000119_A69DETDescVal, BC000119_n69DETDescVal
+			};
+			buffers[62] = new Object[] {
+				BC000164_A166DETDescId, BC000164_A68DETDescTipo, BC000164_n68DETDescTipo, BC000164_A69DETDescVal, BC000164_n69DETDescVal
+			};
+			buffers[63] = new Object[] {
+				BC000165_A166DETDescId
+			};
+			buffers[15] = new Object[] {
+				BC000117_A167DetRecargoId, BC000117_A72DETRecargoTipo, BC000117_n72DETRecargoTipo, BC000117_A73DETRecargoVal, BC000117_n73DETRecargoVal
+			};
+			buffers[68] = new Object[] {
+				BC000170_A167DetRecargoId, BC000170_A72DETRecargoTipo, BC000170_n72DETRecargoTipo, BC000170_A73DETRecargoVal, BC000170_n73DETRecargoVal
+			};
+			buffers[69] = new Object[] {
+				BC000171_A167DetRecargoId
+			};
+			buffers[13] = new Object[] {
+				BC000115_A168DetRetPercId, BC000115_A74DETCodRet, BC000115_n74DETCodRet, BC000115_A75DETTasa, BC000115_n75DETTasa, BC000115_A76DETMntSujetoaRet, BC000115_n76DETMntSujetoaRet, BC000115_A77DETValRetPerc,
+				BC000115_n77DETValRetPerc
+			};
+			buffers[74] = new Object[] {
+				BC000176_A168DetRetPercId, BC000176_A74DETCodRet, BC000176_n74DETCodRet, BC000176_A75DETTasa, BC000176_n75DETTasa, BC000176_A76DETMntSujetoaRet, BC000176_n76DETMntSujetoaRet, BC000176_A77DETValRetPerc,
+				BC000176_n77DETValRetPerc
+			};
+			buffers[75] = new Object[] {
+				BC000177_A168DetRetPercId
+			};
+			buffers[11] = new Object[] {
+				BC000113_A79SUBNroSTI, BC000113_A80SUBGlosaSTI, BC000113_n80SUBGlosaSTI, BC000113_A81SUBOrdenSTI, BC000113_n81SUBOrdenSTI, BC000113_A82SUBValSubtotSTI, BC000113_n82SUBValSubtotSTI
+			};
+			buffers[80] = new Object[] {
+				BC000182_A79SUBNroSTI, BC000182_A80SUBGlosaSTI, BC000182_n80SUBGlosaSTI, BC000182_A81SUBOrdenSTI, BC000182_n81SUBOrdenSTI, BC000182_A82SUBValSubtotSTI, BC000182_n82SUBValSubtotSTI
+			};
+			buffers[81] = new Object[] {
+				BC000183_A79SUBNroSTI
+			};
+			buffers[9] = new Object[] {
+				BC000111_A83DRGNroLinDR, BC000111_A84DRGTpoMovDR, BC000111_n84DRGTpoMovDR, BC000111_A85DRGTpoDR, BC000111_n85DRGTpoDR, BC000111_A86DRGCodDR, BC000111_n86DRGCodDR, BC000111_A87DRGGlosaDR,
+				BC000111_n87DRGGlosaDR, BC000111_A88DRGValorDR, BC000111_n88DRGValorDR, BC000111_A89DRGIndFactDR, BC000111_n89DRGIndFactDR
+			};
+			buffers[86] = new Object[] {
+				BC000188_A83DRGNroLinDR, BC000188_A84DRGTpoMovDR, BC000188_n84DRGTpoMovDR, BC000188_A85DRGTpoDR, BC000188_n85DRGTpoDR, BC000188_A86DRGCodDR, BC000188_n86DRGCodDR, BC000188_A87DRGGlosaDR,
+				BC000188_n87DRGGlosaDR, BC000188_A88DRGValorDR, BC000188_n88DRGValorDR, BC000188_A89DRGIndFactDR, BC000188_n89DRGIndFactDR
+			};
+			buffers[87] = new Object[] {
+				BC000189_A83DRGNroLinDR
+			};
+			buffers[7] = new Object[] {
+				BC00019_A90MPNroLinMP, BC00019_A91MPCodMP, BC00019_n91MPCodMP, BC00019_A92MPGlosaMP, BC00019_n92MPGlosaMP, BC00019_A93MPOrdenMP, BC00019_n93MPOrdenMP, BC00019_A94MPValorPago,
+				BC00019_n94MPValorPago
+			};
+			buffers[92] = new Object[] {
+				BC000194_A90MPNroLinMP, BC000194_A91MPCodMP, BC000194_n91MPCodMP, BC000194_A92MPGlosaMP, BC000194_n92MPGlosaMP, BC000194_A93MPOrdenMP, BC000194_n93MPOrdenMP, BC000194_A94MPValorPago,
+				BC000194_n94MPValorPago
+			};
+			buffers[93] = new Object[] {
+				BC000195_A90MPNroLinMP
+			};
+			buffers[5] = new Object[] {
+				BC00017_A95REFNroLinRef, BC00017_A96REFIndGlobal, BC00017_n96REFIndGlobal, BC00017_A97REFTpoDocRef, BC00017_n97REFTpoDocRef, BC00017_A98REFSerie, BC00017_n98REFSerie, BC00017_A99REFNroCFERef,
+				BC00017_n99REFNroCFERef, BC00017_A100REFRazonRef, BC00017_n100REFRazonRef, BC00017_A101REFFechaCFEref, BC00017_n101REFFechaCFEref
+			};
+			buffers[98] = new Object[] {
+				BC0001100_A95REFNroLinRef, BC0001100_A96REFIndGlobal, BC0001100_n96REFIndGlobal, BC0001100_A97REFTpoDocRef, BC0001100_n97REFTpoDocRef, BC0001100_A98REFSerie, BC0001100_n98REFSerie, BC0001100_A99REFNroCFERef,
+				BC0001100_n99REFNroCFERef, BC0001100_A100REFRazonRef, BC0001100_n100REFRazonRef, BC0001100_A101REFFechaCFEref, BC0001100_n101REFFechaCFEref
+			};
+			buffers[99] = new Object[] {
+				BC0001101_A95REFNroLinRef
+			};
+			buffers[3] = new Object[] {
+				BC00015_A221FERechazoMotivo, BC00015_A222FERechazoGlosa, BC00015_n222FERechazoGlosa, BC00015_A301FERechazoDescripcion, BC00015_n301FERechazoDescripcion
+			};
+			buffers[104] = new Object[] {
+				BC0001106_A221FERechazoMotivo, BC0001106_A222FERechazoGlosa, BC0001106_n222FERechazoGlosa, BC0001106_A301FERechazoDescripcion, BC0001106_n301FERechazoDescripcion
+			};
+			buffers[105] = new Object[] {
+				BC0001107_A221FERechazoMotivo
+			};
+			buffers[1] = new Object[] {
+				BC00013_A246FERechazoEEMotivo, BC00013_A247FERechazoEEGlosa, BC00013_n247FERechazoEEGlosa, BC00013_A302FERechazoEEDescripcion, BC00013_n302FERechazoEEDescripcion
+			};
+			buffers[110] = new Object[] {
+				BC0001112_A246FERechazoEEMotivo, BC0001112_A247FERechazoEEGlosa, BC0001112_n247FERechazoEEGlosa, BC0001112_A302FERechazoEEDescripcion, BC0001112_n302FERechazoEEDescripcion
+			};
+			buffers[111] = new Object[] {
+				BC0001113_A246FERechazoEEMotivo
 			};
 			pr_default = new DataStoreProvider(context, new facturaelectronica_bc__default(), buffers);
 		}
@@ -2165,12 +2561,127 @@ namespace GeneXus.Programs
 		private string[] BC00012_A246FERechazoEEMotivo ;
 		private bool[] BC00012_n247FERechazoEEGlosa ;
 		private bool[] BC00012_n302FERechazoEEDescripcion ;
+		private string[] BC000141_A18FEEMITelefono ;
+		private string[] BC000142_A18FEEMITelefono ;
+		private short[] BC000125_A164TOTRetencPercepsId ;
+		private string[] BC000125_A52TOTCodRet ;
+		private bool[] BC000125_n52TOTCodRet ;
+		private decimal[] BC000125_A53TOTValRetPerc ;
+		private bool[] BC000125_n53TOTValRetPerc ;
+		private short[] BC000146_A164TOTRetencPercepsId ;
+		private short[] BC000147_A164TOTRetencPercepsId ;
+		private short[] BC000123_A56DETNroLinDet ;
+		private short[] BC000123_A59DETIndFact ;
+		private bool[] BC000123_n59DETIndFact ;
+		private string[] BC000123_A60DETIndAgenteResp ;
+		private bool[] BC000123_n60DETIndAgenteResp ;
+		private string[] BC000123_A61DETNomItem ;
+		private bool[] BC000123_n61DETNomItem ;
+		private string[] BC000123_A62DETDscItem ;
+		private bool[] BC000123_n62DETDscItem ;
+		private decimal[] BC000123_A63DETCantidad ;
+		private bool[] BC000123_n63DETCantidad ;
+		private string[] BC000123_A64DETUniMed ;
+		private bool[] BC000123_n64DETUniMed ;
+		private decimal[] BC000123_A65DETPrecioUnitario ;
+		private bool[] BC000123_n65DETPrecioUnitario ;
+		private decimal[] BC000123_A66DETDescuentoPct ;
+		private bool[] BC000123_n66DETDescuentoPct ;
+		private decimal[] BC000123_A67DETDescuentoMonto ;
+		private bool[] BC000123_n67DETDescuentoMonto ;
+		private decimal[] BC000123_A70DETRecargoPct ;
+		private bool[] BC000123_n70DETRecargoPct ;
+		private decimal[] BC000123_A71DETRecargoMnt ;
+		private bool[] BC000123_n71DETRecargoMnt ;
+		private decimal[] BC000123_A78DETMontoItem ;
+		private bool[] BC000123_n78DETMontoItem ;
+		private short[] BC000152_A56DETNroLinDet ;
+		private short[] BC000152_A59DETIndFact ;
+		private bool[] BC000152_n59DETIndFact ;
+		private string[] BC000152_A60DETIndAgenteResp ;
+		private bool[] BC000152_n60DETIndAgenteResp ;
+		private string[] BC000152_A61DETNomItem ;
+		private bool[] BC000152_n61DETNomItem ;
+		private string[] BC000152_A62DETDscItem ;
+		private bool[] BC000152_n62DETDscItem ;
+		private decimal[] BC000152_A63DETCantidad ;
+		private bool[] BC000152_n63DETCantidad ;
+		private string[] BC000152_A64DETUniMed ;
+		private bool[] BC000152_n64DETUniMed ;
+		private decimal[] BC000152_A65DETPrecioUnitario ;
+		private bool[] BC000152_n65DETPrecioUnitario ;
+		private decimal[] BC000152_A66DETDescuentoPct ;
+		private bool[] BC000152_n66DETDescuentoPct ;
+		private decimal[] BC000152_A67DETDescuentoMonto ;
+		private bool[] BC000152_n67DETDescuentoMonto ;
+		private decimal[] BC000152_A70DETRecargoPct ;
+		private bool[] BC000152_n70DETRecargoPct ;
+		private decimal[] BC000152_A71DETRecargoMnt ;
+		private bool[] BC000152_n71DETRecargoMnt ;
+		private decimal[] BC000152_A78DETMontoItem ;
+		private bool[] BC000152_n78DETMontoItem ;
+		private short[] BC000153_A56DETNroLinDet ;
+		private short[] BC000121_A165DETCodItemId ;
+		private string[] BC000121_A57DETTpoCod ;
+		private bool[] BC000121_n57DETTpoCod ;
+		private string[] BC000121_A58DETCod ;
+		private bool[] BC000121_n58DETCod ;
+		private short[] BC000158_A165DETCodItemId ;
+		private string[] BC000158_A57DETTpoCod ;
+		private bool[] BC000158_n57DETTpoCod ;
+		private string[] BC000158_A58DETCod ;
+		private bool[] BC000158_n58DETCod ;
+		private short[] BC000159_A165DETCodItemId ;
+		private short[] BC000164_A166DETDescId ;
+		private short[] BC000165_A166DETDescId ;
+		private short[] BC000117_A167DetRecargoId ;
+		private short[] BC000117_A72DETRecargoTipo ;
+		private bool[] BC000117_n72DETRecargoTipo ;
+		private decimal[] BC000117_A73DETRecargoVal ;
+		private bool[] BC000117_n73DETRecargoVal ;
+		private short[] BC000170_A167DetRecargoId ;
+		private short[] BC000170_A72DETRecargoTipo ;
+		private bool[] BC000170_n72DETRecargoTipo ;
+		private decimal[] BC000170_A73DETRecargoVal ;
+		private bool[] BC000170_n73DETRecargoVal ;
+		private short[] BC000171_A167DetRecargoId ;
+		private short[] BC000115_A168DetRetPercId ;
+		private string[] BC000115_A74DETCodRet ;
+		private bool[] BC000115_n74DETCodRet ;
+		private decimal[] BC000115_A75DETTasa ;
+		private bool[] BC000115_n75DETTasa ;
+		private decimal[] BC000115_A76DETMntSujetoaRet ;
+		private bool[] BC000115_n76DETMntSujetoaRet ;
+		private decimal[] BC000115_A77DETValRetPerc ;
+		private bool[] BC000115_n77DETValRetPerc ;
+		private short[] BC000176_A168DetRetPercId ;
+		private string[] BC000176_A74DETCodRet ;
+		private bool[] BC000176_n74DETCodRet ;
+		private decimal[] BC000176_A75DETTasa ;
+		private bool[] BC000176_n75DETTasa ;
+		private decimal[] BC000176_A76DETMntSujetoaRet ;
+		private bool[] BC000176_n76DETMntSujetoaRet ;
+		private decimal[] BC000176_A77DETValRetPerc ;
+		private bool[] BC000176_n77DETValRetPerc ;
+		private short[] BC000177_A168DetRetPercId ;
+		private short[] BC000182_A79SUBNroSTI ;
+		private short[] BC000183_A79SUBNroSTI ;
+		private short[] BC000188_A83DRGNroLinDR ;
+		private short[] BC000189_A83DRGNroLinDR ;
+		private short[] BC000194_A90MPNroLinMP ;
+		private short[] BC000195_A90MPNroLinMP ;
+		private short[] BC0001100_A95REFNroLinRef ;
+		private short[] BC0001101_A95REFNroLinRef ;
+		private string[] BC0001106_A221FERechazoMotivo ;
+		private string[] BC0001107_A221FERechazoMotivo ;
+		private string[] BC0001112_A246FERechazoEEMotivo ;
+		private string[] BC0001113_A246FERechazoEEMotivo ;
 	}
 
 	public class facturaelectronica_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
-		/// Only the cursors that a load or a delete runs are defined; the others stay empty.
+		/// Only the cursors that a load, a save or a delete runs are defined; the others stay empty.
 		/// </summary>
 		public ICursor[] getCursors( )
 		{
@@ -2180,7 +2691,7 @@ namespace GeneXus.Programs
 			{
 				if ( def[i] != null )
 				{
-					cursors[i] = def[i].Stmt.StartsWith("DELETE") ? new UpdateCursor(def[i]) : new ForEachCursor(def[i]);
+					cursors[i] = def[i].Stmt.StartsWith("SELECT") ? new ForEachCursor(def[i]) : new UpdateCursor(def[i]);
 				}
 			}
 			return cursors;
@@ -2292,6 +2803,367 @@ namespace GeneXus.Programs
 				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@FERechazoEEMotivo",SqlDbType.VarChar,40,0}
 				};
+				Object[] prmIns75;
+				prmIns75 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@TOTRetencPercepsId",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@TOTCodRet",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@TOTValRetPerc",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd75;
+				prmUpd75 = new Object[] {
+				new Object[] {"@TOTCodRet",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@TOTValRetPerc",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@TOTRetencPercepsId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns76;
+				prmIns76 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETIndFact",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETIndAgenteResp",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@DETNomItem",SqlDbType.VarChar,80,0} ,
+				new Object[] {"@DETDscItem",SqlDbType.VarChar,1000,0} ,
+				new Object[] {"@DETCantidad",SqlDbType.Decimal,17,3} ,
+				new Object[] {"@DETUniMed",SqlDbType.VarChar,4,0} ,
+				new Object[] {"@DETPrecioUnitario",SqlDbType.Decimal,17,6} ,
+				new Object[] {"@DETDescuentoPct",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETDescuentoMonto",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETRecargoPct",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETRecargoMnt",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETMontoItem",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd76;
+				prmUpd76 = new Object[] {
+				new Object[] {"@DETIndFact",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETIndAgenteResp",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@DETNomItem",SqlDbType.VarChar,80,0} ,
+				new Object[] {"@DETDscItem",SqlDbType.VarChar,1000,0} ,
+				new Object[] {"@DETCantidad",SqlDbType.Decimal,17,3} ,
+				new Object[] {"@DETUniMed",SqlDbType.VarChar,4,0} ,
+				new Object[] {"@DETPrecioUnitario",SqlDbType.Decimal,17,6} ,
+				new Object[] {"@DETDescuentoPct",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETDescuentoMonto",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETRecargoPct",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETRecargoMnt",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETMontoItem",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns77;
+				prmIns77 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETCodItemId",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETTpoCod",SqlDbType.VarChar,10,0} ,
+				new Object[] {"@DETCod",SqlDbType.VarChar,35,0}
+				};
+				Object[] prmUpd77;
+				prmUpd77 = new Object[] {
+				new Object[] {"@DETTpoCod",SqlDbType.VarChar,10,0} ,
+				new Object[] {"@DETCod",SqlDbType.VarChar,35,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETCodItemId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns78;
+				prmIns78 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescId",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescTipo",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescVal",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd78;
+				prmUpd78 = new Object[] {
+				new Object[] {"@DETDescTipo",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescVal",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETDescId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns79;
+				prmIns79 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRecargoId",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETRecargoTipo",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETRecargoVal",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd79;
+				prmUpd79 = new Object[] {
+				new Object[] {"@DETRecargoTipo",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETRecargoVal",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRecargoId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns80;
+				prmIns80 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRetPercId",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DETCodRet",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@DETTasa",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETMntSujetoaRet",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETValRetPerc",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd80;
+				prmUpd80 = new Object[] {
+				new Object[] {"@DETCodRet",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@DETTasa",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@DETMntSujetoaRet",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DETValRetPerc",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DETNroLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DetRetPercId",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns81;
+				prmIns81 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@SUBNroSTI",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@SUBGlosaSTI",SqlDbType.VarChar,40,0} ,
+				new Object[] {"@SUBOrdenSTI",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@SUBValSubtotSTI",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd81;
+				prmUpd81 = new Object[] {
+				new Object[] {"@SUBGlosaSTI",SqlDbType.VarChar,40,0} ,
+				new Object[] {"@SUBOrdenSTI",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@SUBValSubtotSTI",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@SUBNroSTI",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns82;
+				prmIns82 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DRGNroLinDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DRGTpoMovDR",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@DRGTpoDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DRGCodDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DRGGlosaDR",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@DRGValorDR",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DRGIndFactDR",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmUpd82;
+				prmUpd82 = new Object[] {
+				new Object[] {"@DRGTpoMovDR",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@DRGTpoDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DRGCodDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DRGGlosaDR",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@DRGValorDR",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@DRGIndFactDR",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@DRGNroLinDR",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns83;
+				prmIns83 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@MPNroLinMP",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@MPCodMP",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@MPGlosaMP",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@MPOrdenMP",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@MPValorPago",SqlDbType.Decimal,17,2}
+				};
+				Object[] prmUpd83;
+				prmUpd83 = new Object[] {
+				new Object[] {"@MPCodMP",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@MPGlosaMP",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@MPOrdenMP",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@MPValorPago",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@MPNroLinMP",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns84;
+				prmIns84 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@REFNroLinRef",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@REFIndGlobal",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@REFTpoDocRef",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@REFSerie",SqlDbType.VarChar,2,0} ,
+				new Object[] {"@REFNroCFERef",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@REFRazonRef",SqlDbType.VarChar,90,0} ,
+				new Object[] {"@REFFechaCFEref",SqlDbType.DateTime,8,0}
+				};
+				Object[] prmUpd84;
+				prmUpd84 = new Object[] {
+				new Object[] {"@REFIndGlobal",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@REFTpoDocRef",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@REFSerie",SqlDbType.VarChar,2,0} ,
+				new Object[] {"@REFNroCFERef",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@REFRazonRef",SqlDbType.VarChar,90,0} ,
+				new Object[] {"@REFFechaCFEref",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@REFNroLinRef",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmIns85;
+				prmIns85 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoMotivo",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@FERechazoGlosa",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FERechazoDescripcion",SqlDbType.VarChar,500,0}
+				};
+				Object[] prmUpd85;
+				prmUpd85 = new Object[] {
+				new Object[] {"@FERechazoGlosa",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FERechazoDescripcion",SqlDbType.VarChar,500,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoMotivo",SqlDbType.VarChar,5,0}
+				};
+				Object[] prmIns86;
+				prmIns86 = new Object[] {
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoEEMotivo",SqlDbType.VarChar,5,0} ,
+				new Object[] {"@FERechazoEEGlosa",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FERechazoEEDescripcion",SqlDbType.VarChar,500,0}
+				};
+				Object[] prmUpd86;
+				prmUpd86 = new Object[] {
+				new Object[] {"@FERechazoEEGlosa",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FERechazoEEDescripcion",SqlDbType.VarChar,500,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@FERechazoEEMotivo",SqlDbType.VarChar,5,0}
+				};
+				Object[] prmSave73;
+				prmSave73 = new Object[] {
+				new Object[] {"@FEIDDocTipoCFE",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEIDDocSerie",SqlDbType.VarChar,2,0} ,
+				new Object[] {"@FEIDDocNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FEIDDocFchEmis",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FEIDDocTipoTraslado",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEIDDocPeriodoDesde",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FEIDDocPeriodoHasta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FEIDDocMntBruto",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEIDDocFmaPago",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEIDDocFchVenc",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FEIDDocClauVenta",SqlDbType.VarChar,3,0} ,
+				new Object[] {"@FEIDDocModVenta",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEIDDocViaTransp",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEEMIRUCEmisor",SqlDbType.Decimal,12,0} ,
+				new Object[] {"@FEEMIRznSoc",SqlDbType.VarChar,150,0} ,
+				new Object[] {"@FEEMINomComercial",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FEEMIGiroEmis",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@FEEMICorreoEmisor",SqlDbType.VarChar,80,0} ,
+				new Object[] {"@FEEMIEmiSucursal",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@FEEMICdgDGISucur",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEEMIDomFiscal",SqlDbType.VarChar,70,0} ,
+				new Object[] {"@FEEMICiudad",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FEEMIDepartamento",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FERECTipoDocRecep",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FERECCodPaisRecep",SqlDbType.VarChar,2,0} ,
+				new Object[] {"@FERECDocRecep",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@FERECRznSocRecep",SqlDbType.VarChar,150,0} ,
+				new Object[] {"@FERECDirRecep",SqlDbType.VarChar,70,0} ,
+				new Object[] {"@FERECCiudadRecep",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FERECDeptoRecep",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FERECPaisRecep",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@FERECCP",SqlDbType.Int,9,0} ,
+				new Object[] {"@FERECInfoAdicional",SqlDbType.VarChar,150,0} ,
+				new Object[] {"@FERECLugarDestEnt",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FERECCompraId",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@FETOTTpoMoneda",SqlDbType.VarChar,3,0} ,
+				new Object[] {"@FETOTTpoCambio",SqlDbType.Decimal,10,3} ,
+				new Object[] {"@FETOTMntNoGrv",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntExpoyAsim",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntImpuestoPerc",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntIVaenSusp",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntNetoIvaTasaMin",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntNetoIVATasaBasica",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntNetoIVAOtra",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTIVATasaMin",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@FETOTIVATasaBasica",SqlDbType.Decimal,6,3} ,
+				new Object[] {"@FETOTMntIVATasaMin",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntIVATasaBasica",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntIVAOtra",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntTotal",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntTotRetenido",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTCantLinDet",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FETOTMontoNF",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FETOTMntPagar",SqlDbType.Decimal,17,2} ,
+				new Object[] {"@FECabTmstFirma",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabEstadoFactura",SqlDbType.Char,2,0} ,
+				new Object[] {"@FECabAptaResumen",SqlDbType.Bit,4,0} ,
+				new Object[] {"@FECabFechaResumen",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabSuperaTope",SqlDbType.Bit,4,0} ,
+				new Object[] {"@FECAEDnro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FECAEHnro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FECAENA",SqlDbType.Decimal,11,0} ,
+				new Object[] {"@FECAEFA",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECAEFVD",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FEError",SqlDbType.VarChar,400,0} ,
+				new Object[] {"@FEXMLFirmadoSinSobre",SqlDbType.Text,2147483647,0} ,
+				new Object[] {"@FEXMLFirmadoSinSobreAdenda",SqlDbType.Text,2147483647,0} ,
+				new Object[] {"@FENroOrdId",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FENroOrdIdEE",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FEAdenda",SqlDbType.VarChar,1000,0} ,
+				new Object[] {"@FECorreoReceptor",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FEHash",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FEQRLink",SqlDbType.VarChar,1000,0} ,
+				new Object[] {"@FEEstadoEntreEmpresas",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@FEFacturaEsExterna",SqlDbType.Bit,4,0} ,
+				new Object[] {"@FEFacturaIdUnico",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@FEFacturaSincronizada",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@FEFinInterfase",SqlDbType.Bit,4,0} ,
+				new Object[] {"@FEIDUnico",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@FERespuestaConfirmada",SqlDbType.Bit,4,0} ,
+				new Object[] {"@FEQRImageName",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@FEQRImageType",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@SobreId",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@SobreEEId",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@FEQRImage",SqlDbType.VarChar,1000,0} ,
+				new Object[] {"@EmpresaId",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@FEFechaAlta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@FECabId",SqlDbType.Decimal,15,0}
+				};
 				def = new CursorDef[116];
 				def[32] = new CursorDef("BC000134", "SELECT [FEFechaAlta], [FECabId], [FEIDDocTipoCFE], [FEIDDocSerie], [FEIDDocNro], [FEIDDocFchEmis], [FEIDDocTipoTraslado], [FEIDDocPeriodoDesde], [FEIDDocPeriodoHasta], [FEIDDocMntBruto], [FEIDDocFmaPago], [FEIDDocFchVenc], [FEIDDocClauVenta], [FEIDDocModVenta], [FEIDDocViaTransp], [FEEMIRUCEmisor], [FEEMIRznSoc], [FEEMINomComercial], [FEEMIGiroEmis], [FEEMICorreoEmisor], [FEEMIEmiSucursal], [FEEMICdgDGISucur], [FEEMIDomFiscal], [FEEMICiudad], [FEEMIDepartamento], [FERECTipoDocRecep], [FERECCodPaisRecep], [FERECDocRecep], [FERECRznSocRecep], [FERECDirRecep], [FERECCiudadRecep], [FERECDeptoRecep], [FERECPaisRecep], [FERECCP], [FERECInfoAdicional], [FERECLugarDestEnt], [FERECCompraId], [FETOTTpoMoneda], [FETOTTpoCambio], [FETOTMntNoGrv], [FETOTMntExpoyAsim], [FETOTMntImpuestoPerc], [FETOTMntIVaenSusp], [FETOTMntNetoIvaTasaMin], [FETOTMntNetoIVATasaBasica], [FETOTMntNetoIVAOtra], [FETOTIVATasaMin], [FETOTIVATasaBasica], [FETOTMntIVATasaMin], [FETOTMntIVATasaBasica], [FETOTMntIVAOtra], [FETOTMntTotal], [FETOTMntTotRetenido], [FETOTCantLinDet], [FETOTMontoNF], [FETOTMntPagar], [FECabTmstFirma], [FECabEstadoFactura], [FECabAptaResumen], [FECabFechaResumen], [FECabSuperaTope], [FECAEDnro], [FECAEHnro], [FECAENA], [FECAEFA], [FECAEFVD], [FEError], [FEXMLFirmadoSinSobre], [FEXMLFirmadoSinSobreAdenda], [FENroOrdId], [FENroOrdIdEE], [FEAdenda], [FECorreoReceptor], [FEHash], [FEQRLink], [FEEstadoEntreEmpresas], [FEFacturaEsExterna], [FEFacturaIdUnico], [FEFacturaSincronizada], [FEFinInterfase], [FEIDUnico], [FERespuestaConfirmada], [FEQRImageName], [FEQRImageType], [EmpresaId], [SobreId], [SobreEEId], [FEQRImage] FROM [FEFactura] WITH (UPDLOCK) WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,1, GxCacheFrequency.OFF ,true,false );
 				def[37] = new CursorDef("BC000139", "DELETE FROM [FEFactura]  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK,prmHeader);
@@ -2335,6 +3207,72 @@ namespace GeneXus.Programs
 				def[103] = new CursorDef("BC0001105", "SELECT TM1.[REFNroLinRef], TM1.[REFIndGlobal], TM1.[REFTpoDocRef], TM1.[REFSerie], TM1.[REFNroCFERef], TM1.[REFRazonRef], TM1.[REFFechaCFEref] FROM [FEReferencia] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId], TM1.[REFNroLinRef]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
 				def[109] = new CursorDef("BC0001111", "SELECT TM1.[FERechazoMotivo], TM1.[FERechazoGlosa], TM1.[FERechazoDescripcion] FROM [FacturaElectronicaMotivoDeRech] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId], TM1.[FERechazoMotivo]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
 				def[115] = new CursorDef("BC0001117", "SELECT TM1.[FERechazoEEMotivo], TM1.[FERechazoEEGlosa], TM1.[FERechazoEEDescripcion] FROM [FacturaElectronicaMotivoDeRecE] TM1 WHERE TM1.[EmpresaId] = @EmpresaId and TM1.[FEFechaAlta] = @FEFechaAlta and TM1.[FECabId] = @FECabId ORDER BY TM1.[EmpresaId], TM1.[FEFechaAlta], TM1.[FECabId], TM1.[FERechazoEEMotivo]", false, GxErrorMask.GX_NOMASK, false, this,prmHeader,100, GxCacheFrequency.OFF ,true,false );
+				def[25] = new CursorDef("BC000127", "SELECT [FEEMITelefono] FROM [FEEmiTelefonos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FEEMITelefono] = @FEEMITelefono", false, GxErrorMask.GX_NOMASK, false, this,prmKey74,1, GxCacheFrequency.OFF ,true,false );
+				def[39] = new CursorDef("BC000141", "SELECT [FEEMITelefono] FROM [FEEmiTelefonos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FEEMITelefono] = @FEEMITelefono", false, GxErrorMask.GX_NOMASK, false, this,prmKey74,1, GxCacheFrequency.OFF ,true,false );
+				def[40] = new CursorDef("BC000142", "SELECT [FEEMITelefono] FROM [FEEmiTelefonos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FEEMITelefono] = @FEEMITelefono", false, GxErrorMask.GX_NOMASK, false, this,prmKey74,1, GxCacheFrequency.OFF ,true,false );
+				def[41] = new CursorDef("BC000143", "INSERT INTO [FEEmiTelefonos]([EmpresaId], [FEFechaAlta], [FECabId], [FEEMITelefono]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @FEEMITelefono)", GxErrorMask.GX_NOMASK,prmKey74);
+				def[23] = new CursorDef("BC000125", "SELECT [TOTRetencPercepsId], [TOTCodRet], [TOTValRetPerc] FROM [FETOTRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", false, GxErrorMask.GX_NOMASK, false, this,prmKey75,1, GxCacheFrequency.OFF ,true,false );
+				def[44] = new CursorDef("BC000146", "SELECT [TOTRetencPercepsId], [TOTCodRet], [TOTValRetPerc] FROM [FETOTRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", false, GxErrorMask.GX_NOMASK, false, this,prmKey75,1, GxCacheFrequency.OFF ,true,false );
+				def[45] = new CursorDef("BC000147", "SELECT [TOTRetencPercepsId] FROM [FETOTRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", false, GxErrorMask.GX_NOMASK, false, this,prmKey75,1, GxCacheFrequency.OFF ,true,false );
+				def[46] = new CursorDef("BC000148", "INSERT INTO [FETOTRetencPerceps]([EmpresaId], [FEFechaAlta], [FECabId], [TOTRetencPercepsId], [TOTCodRet], [TOTValRetPerc]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @TOTRetencPercepsId, @TOTCodRet, @TOTValRetPerc)", GxErrorMask.GX_NOMASK,prmIns75);
+				def[47] = new CursorDef("BC000149", "UPDATE [FETOTRetencPerceps] SET [TOTCodRet]=@TOTCodRet, [TOTValRetPerc]=@TOTValRetPerc  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [TOTRetencPercepsId] = @TOTRetencPercepsId", GxErrorMask.GX_NOMASK,prmUpd75);
+				def[21] = new CursorDef("BC000123", "SELECT [DETNroLinDet], [DETIndFact], [DETIndAgenteResp], [DETNomItem], [DETDscItem], [DETCantidad], [DETUniMed], [DETPrecioUnitario], [DETDescuentoPct], [DETDescuentoMonto], [DETRecargoPct], [DETRecargoMnt], [DETMontoItem] FROM [FEDetalle] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", false, GxErrorMask.GX_NOMASK, false, this,prmLevel,1, GxCacheFrequency.OFF ,true,false );
+				def[50] = new CursorDef("BC000152", "SELECT [DETNroLinDet], [DETIndFact], [DETIndAgenteResp], [DETNomItem], [DETDscItem], [DETCantidad], [DETUniMed], [DETPrecioUnitario], [DETDescuentoPct], [DETDescuentoMonto], [DETRecargoPct], [DETRecargoMnt], [DETMontoItem] FROM [FEDetalle] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", false, GxErrorMask.GX_NOMASK, false, this,prmLevel,1, GxCacheFrequency.OFF ,true,false );
+				def[51] = new CursorDef("BC000153", "SELECT [DETNroLinDet] FROM [FEDetalle] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", false, GxErrorMask.GX_NOMASK, false, this,prmLevel,1, GxCacheFrequency.OFF ,true,false );
+				def[52] = new CursorDef("BC000154", "INSERT INTO [FEDetalle]([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DETIndFact], [DETIndAgenteResp], [DETNomItem], [DETDscItem], [DETCantidad], [DETUniMed], [DETPrecioUnitario], [DETDescuentoPct], [DETDescuentoMonto], [DETRecargoPct], [DETRecargoMnt], [DETMontoItem]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DETNroLinDet, @DETIndFact, @DETIndAgenteResp, @DETNomItem, @DETDscItem, @DETCantidad, @DETUniMed, @DETPrecioUnitario, @DETDescuentoPct, @DETDescuentoMonto, @DETRecargoPct, @DETRecargoMnt, @DETMontoItem)", GxErrorMask.GX_NOMASK,prmIns76);
+				def[53] = new CursorDef("BC000155", "UPDATE [FEDetalle] SET [DETIndFact]=@DETIndFact, [DETIndAgenteResp]=@DETIndAgenteResp, [DETNomItem]=@DETNomItem, [DETDscItem]=@DETDscItem, [DETCantidad]=@DETCantidad, [DETUniMed]=@DETUniMed, [DETPrecioUnitario]=@DETPrecioUnitario, [DETDescuentoPct]=@DETDescuentoPct, [DETDescuentoMonto]=@DETDescuentoMonto, [DETRecargoPct]=@DETRecargoPct, [DETRecargoMnt]=@DETRecargoMnt, [DETMontoItem]=@DETMontoItem  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet", GxErrorMask.GX_NOMASK,prmUpd76);
+				def[19] = new CursorDef("BC000121", "SELECT [DETCodItemId], [DETTpoCod], [DETCod] FROM [FEDetalleDETCodItems] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", false, GxErrorMask.GX_NOMASK, false, this,prmKey77,1, GxCacheFrequency.OFF ,true,false );
+				def[56] = new CursorDef("BC000158", "SELECT [DETCodItemId], [DETTpoCod], [DETCod] FROM [FEDetalleDETCodItems] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", false, GxErrorMask.GX_NOMASK, false, this,prmKey77,1, GxCacheFrequency.OFF ,true,false );
+				def[57] = new CursorDef("BC000159", "SELECT [DETCodItemId] FROM [FEDetalleDETCodItems] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", false, GxErrorMask.GX_NOMASK, false, this,prmKey77,1, GxCacheFrequency.OFF ,true,false );
+				def[58] = new CursorDef("BC000160", "INSERT INTO [FEDetalleDETCodItems]([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DETCodItemId], [DETTpoCod], [DETCod]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DETNroLinDet, @DETCodItemId, @DETTpoCod, @DETCod)", GxErrorMask.GX_NOMASK,prmIns77);
+				def[59] = new CursorDef("BC000161", "UPDATE [FEDetalleDETCodItems] SET [DETTpoCod]=@DETTpoCod, [DETCod]=@DETCod  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETCodItemId] = @DETCodItemId", GxErrorMask.GX_NOMASK,prmUpd77);
+				def[17] = new CursorDef("BC000119", "SELECT [DETDescId], [DETDescTipo], [DETDescVal] FROM [FEDetalleDetSubDescuentos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", false, GxErrorMask.GX_NOMASK, false, this,prmKey78,1, GxCacheFrequency.OFF ,true,false );
+				def[62] = new CursorDef("BC000164", "SELECT [DETDescId], [DETDescTipo], [DETDescVal] FROM [FEDetalleDetSubDescuentos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", false, GxErrorMask.GX_NOMASK, false, this,prmKey78,1, GxCacheFrequency.OFF ,true,false );
+				def[63] = new CursorDef("BC000165", "SELECT [DETDescId] FROM [FEDetalleDetSubDescuentos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", false, GxErrorMask.GX_NOMASK, false, this,prmKey78,1, GxCacheFrequency.OFF ,true,false );
+				def[64] = new CursorDef("BC000166", "INSERT INTO [FEDetalleDetSubDescuentos]([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DETDescId], [DETDescTipo], [DETDescVal]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DETNroLinDet, @DETDescId, @DETDescTipo, @DETDescVal)", GxErrorMask.GX_NOMASK,prmIns78);
+				def[65] = new CursorDef("BC000167", "UPDATE [FEDetalleDetSubDescuentos] SET [DETDescTipo]=@DETDescTipo, [DETDescVal]=@DETDescVal  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DETDescId] = @DETDescId", GxErrorMask.GX_NOMASK,prmUpd78);
+				def[15] = new CursorDef("BC000117", "SELECT [DetRecargoId], [DETRecargoTipo], [DETRecargoVal] FROM [FEDetalleDETSubRecargos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", false, GxErrorMask.GX_NOMASK, false, this,prmKey79,1, GxCacheFrequency.OFF ,true,false );
+				def[68] = new CursorDef("BC000170", "SELECT [DetRecargoId], [DETRecargoTipo], [DETRecargoVal] FROM [FEDetalleDETSubRecargos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", false, GxErrorMask.GX_NOMASK, false, this,prmKey79,1, GxCacheFrequency.OFF ,true,false );
+				def[69] = new CursorDef("BC000171", "SELECT [DetRecargoId] FROM [FEDetalleDETSubRecargos] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", false, GxErrorMask.GX_NOMASK, false, this,prmKey79,1, GxCacheFrequency.OFF ,true,false );
+				def[70] = new CursorDef("BC000172", "INSERT INTO [FEDetalleDETSubRecargos]([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DetRecargoId], [DETRecargoTipo], [DETRecargoVal]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DETNroLinDet, @DetRecargoId, @DETRecargoTipo, @DETRecargoVal)", GxErrorMask.GX_NOMASK,prmIns79);
+				def[71] = new CursorDef("BC000173", "UPDATE [FEDetalleDETSubRecargos] SET [DETRecargoTipo]=@DETRecargoTipo, [DETRecargoVal]=@DETRecargoVal  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRecargoId] = @DetRecargoId", GxErrorMask.GX_NOMASK,prmUpd79);
+				def[13] = new CursorDef("BC000115", "SELECT [DetRetPercId], [DETCodRet], [DETTasa], [DETMntSujetoaRet], [DETValRetPerc] FROM [FEDetalleDETRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", false, GxErrorMask.GX_NOMASK, false, this,prmKey80,1, GxCacheFrequency.OFF ,true,false );
+				def[74] = new CursorDef("BC000176", "SELECT [DetRetPercId], [DETCodRet], [DETTasa], [DETMntSujetoaRet], [DETValRetPerc] FROM [FEDetalleDETRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", false, GxErrorMask.GX_NOMASK, false, this,prmKey80,1, GxCacheFrequency.OFF ,true,false );
+				def[75] = new CursorDef("BC000177", "SELECT [DetRetPercId] FROM [FEDetalleDETRetencPerceps] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", false, GxErrorMask.GX_NOMASK, false, this,prmKey80,1, GxCacheFrequency.OFF ,true,false );
+				def[76] = new CursorDef("BC000178", "INSERT INTO [FEDetalleDETRetencPerceps]([EmpresaId], [FEFechaAlta], [FECabId], [DETNroLinDet], [DetRetPercId], [DETCodRet], [DETTasa], [DETMntSujetoaRet], [DETValRetPerc]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DETNroLinDet, @DetRetPercId, @DETCodRet, @DETTasa, @DETMntSujetoaRet, @DETValRetPerc)", GxErrorMask.GX_NOMASK,prmIns80);
+				def[77] = new CursorDef("BC000179", "UPDATE [FEDetalleDETRetencPerceps] SET [DETCodRet]=@DETCodRet, [DETTasa]=@DETTasa, [DETMntSujetoaRet]=@DETMntSujetoaRet, [DETValRetPerc]=@DETValRetPerc  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DETNroLinDet] = @DETNroLinDet AND [DetRetPercId] = @DetRetPercId", GxErrorMask.GX_NOMASK,prmUpd80);
+				def[11] = new CursorDef("BC000113", "SELECT [SUBNroSTI], [SUBGlosaSTI], [SUBOrdenSTI], [SUBValSubtotSTI] FROM [FESubTotalInfo] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", false, GxErrorMask.GX_NOMASK, false, this,prmKey81,1, GxCacheFrequency.OFF ,true,false );
+				def[80] = new CursorDef("BC000182", "SELECT [SUBNroSTI], [SUBGlosaSTI], [SUBOrdenSTI], [SUBValSubtotSTI] FROM [FESubTotalInfo] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", false, GxErrorMask.GX_NOMASK, false, this,prmKey81,1, GxCacheFrequency.OFF ,true,false );
+				def[81] = new CursorDef("BC000183", "SELECT [SUBNroSTI] FROM [FESubTotalInfo] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", false, GxErrorMask.GX_NOMASK, false, this,prmKey81,1, GxCacheFrequency.OFF ,true,false );
+				def[82] = new CursorDef("BC000184", "INSERT INTO [FESubTotalInfo]([EmpresaId], [FEFechaAlta], [FECabId], [SUBNroSTI], [SUBGlosaSTI], [SUBOrdenSTI], [SUBValSubtotSTI]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @SUBNroSTI, @SUBGlosaSTI, @SUBOrdenSTI, @SUBValSubtotSTI)", GxErrorMask.GX_NOMASK,prmIns81);
+				def[83] = new CursorDef("BC000185", "UPDATE [FESubTotalInfo] SET [SUBGlosaSTI]=@SUBGlosaSTI, [SUBOrdenSTI]=@SUBOrdenSTI, [SUBValSubtotSTI]=@SUBValSubtotSTI  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [SUBNroSTI] = @SUBNroSTI", GxErrorMask.GX_NOMASK,prmUpd81);
+				def[9] = new CursorDef("BC000111", "SELECT [DRGNroLinDR], [DRGTpoMovDR], [DRGTpoDR], [DRGCodDR], [DRGGlosaDR], [DRGValorDR], [DRGIndFactDR] FROM [FEDscRcgGlobal] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", false, GxErrorMask.GX_NOMASK, false, this,prmKey82,1, GxCacheFrequency.OFF ,true,false );
+				def[86] = new CursorDef("BC000188", "SELECT [DRGNroLinDR], [DRGTpoMovDR], [DRGTpoDR], [DRGCodDR], [DRGGlosaDR], [DRGValorDR], [DRGIndFactDR] FROM [FEDscRcgGlobal] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", false, GxErrorMask.GX_NOMASK, false, this,prmKey82,1, GxCacheFrequency.OFF ,true,false );
+				def[87] = new CursorDef("BC000189", "SELECT [DRGNroLinDR] FROM [FEDscRcgGlobal] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", false, GxErrorMask.GX_NOMASK, false, this,prmKey82,1, GxCacheFrequency.OFF ,true,false );
+				def[88] = new CursorDef("BC000190", "INSERT INTO [FEDscRcgGlobal]([EmpresaId], [FEFechaAlta], [FECabId], [DRGNroLinDR], [DRGTpoMovDR], [DRGTpoDR], [DRGCodDR], [DRGGlosaDR], [DRGValorDR], [DRGIndFactDR]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @DRGNroLinDR, @DRGTpoMovDR, @DRGTpoDR, @DRGCodDR, @DRGGlosaDR, @DRGValorDR, @DRGIndFactDR)", GxErrorMask.GX_NOMASK,prmIns82);
+				def[89] = new CursorDef("BC000191", "UPDATE [FEDscRcgGlobal] SET [DRGTpoMovDR]=@DRGTpoMovDR, [DRGTpoDR]=@DRGTpoDR, [DRGCodDR]=@DRGCodDR, [DRGGlosaDR]=@DRGGlosaDR, [DRGValorDR]=@DRGValorDR, [DRGIndFactDR]=@DRGIndFactDR  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [DRGNroLinDR] = @DRGNroLinDR", GxErrorMask.GX_NOMASK,prmUpd82);
+				def[7] = new CursorDef("BC00019", "SELECT [MPNroLinMP], [MPCodMP], [MPGlosaMP], [MPOrdenMP], [MPValorPago] FROM [FEMediosPago] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", false, GxErrorMask.GX_NOMASK, false, this,prmKey83,1, GxCacheFrequency.OFF ,true,false );
+				def[92] = new CursorDef("BC000194", "SELECT [MPNroLinMP], [MPCodMP], [MPGlosaMP], [MPOrdenMP], [MPValorPago] FROM [FEMediosPago] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", false, GxErrorMask.GX_NOMASK, false, this,prmKey83,1, GxCacheFrequency.OFF ,true,false );
+				def[93] = new CursorDef("BC000195", "SELECT [MPNroLinMP] FROM [FEMediosPago] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", false, GxErrorMask.GX_NOMASK, false, this,prmKey83,1, GxCacheFrequency.OFF ,true,false );
+				def[94] = new CursorDef("BC000196", "INSERT INTO [FEMediosPago]([EmpresaId], [FEFechaAlta], [FECabId], [MPNroLinMP], [MPCodMP], [MPGlosaMP], [MPOrdenMP], [MPValorPago]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @MPNroLinMP, @MPCodMP, @MPGlosaMP, @MPOrdenMP, @MPValorPago)", GxErrorMask.GX_NOMASK,prmIns83);
+				def[95] = new CursorDef("BC000197", "UPDATE [FEMediosPago] SET [MPCodMP]=@MPCodMP, [MPGlosaMP]=@MPGlosaMP, [MPOrdenMP]=@MPOrdenMP, [MPValorPago]=@MPValorPago  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [MPNroLinMP] = @MPNroLinMP", GxErrorMask.GX_NOMASK,prmUpd83);
+				def[5] = new CursorDef("BC00017", "SELECT [REFNroLinRef], [REFIndGlobal], [REFTpoDocRef], [REFSerie], [REFNroCFERef], [REFRazonRef], [REFFechaCFEref] FROM [FEReferencia] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", false, GxErrorMask.GX_NOMASK, false, this,prmKey84,1, GxCacheFrequency.OFF ,true,false );
+				def[98] = new CursorDef("BC0001100", "SELECT [REFNroLinRef], [REFIndGlobal], [REFTpoDocRef], [REFSerie], [REFNroCFERef], [REFRazonRef], [REFFechaCFEref] FROM [FEReferencia] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", false, GxErrorMask.GX_NOMASK, false, this,prmKey84,1, GxCacheFrequency.OFF ,true,false );
+				def[99] = new CursorDef("BC0001101", "SELECT [REFNroLinRef] FROM [FEReferencia] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", false, GxErrorMask.GX_NOMASK, false, this,prmKey84,1, GxCacheFrequency.OFF ,true,false );
+				def[100] = new CursorDef("BC0001102", "INSERT INTO [FEReferencia]([EmpresaId], [FEFechaAlta], [FECabId], [REFNroLinRef], [REFIndGlobal], [REFTpoDocRef], [REFSerie], [REFNroCFERef], [REFRazonRef], [REFFechaCFEref]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @REFNroLinRef, @REFIndGlobal, @REFTpoDocRef, @REFSerie, @REFNroCFERef, @REFRazonRef, @REFFechaCFEref)", GxErrorMask.GX_NOMASK,prmIns84);
+				def[101] = new CursorDef("BC0001103", "UPDATE [FEReferencia] SET [REFIndGlobal]=@REFIndGlobal, [REFTpoDocRef]=@REFTpoDocRef, [REFSerie]=@REFSerie, [REFNroCFERef]=@REFNroCFERef, [REFRazonRef]=@REFRazonRef, [REFFechaCFEref]=@REFFechaCFEref  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [REFNroLinRef] = @REFNroLinRef", GxErrorMask.GX_NOMASK,prmUpd84);
+				def[3] = new CursorDef("BC00015", "SELECT [FERechazoMotivo], [FERechazoGlosa], [FERechazoDescripcion] FROM [FacturaElectronicaMotivoDeRech] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey85,1, GxCacheFrequency.OFF ,true,false );
+				def[104] = new CursorDef("BC0001106", "SELECT [FERechazoMotivo], [FERechazoGlosa], [FERechazoDescripcion] FROM [FacturaElectronicaMotivoDeRech] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey85,1, GxCacheFrequency.OFF ,true,false );
+				def[105] = new CursorDef("BC0001107", "SELECT [FERechazoMotivo] FROM [FacturaElectronicaMotivoDeRech] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey85,1, GxCacheFrequency.OFF ,true,false );
+				def[106] = new CursorDef("BC0001108", "INSERT INTO [FacturaElectronicaMotivoDeRech]([EmpresaId], [FEFechaAlta], [FECabId], [FERechazoMotivo], [FERechazoGlosa], [FERechazoDescripcion]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @FERechazoMotivo, @FERechazoGlosa, @FERechazoDescripcion)", GxErrorMask.GX_NOMASK,prmIns85);
+				def[107] = new CursorDef("BC0001109", "UPDATE [FacturaElectronicaMotivoDeRech] SET [FERechazoGlosa]=@FERechazoGlosa, [FERechazoDescripcion]=@FERechazoDescripcion  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoMotivo] = @FERechazoMotivo", GxErrorMask.GX_NOMASK,prmUpd85);
+				def[1] = new CursorDef("BC00013", "SELECT [FERechazoEEMotivo], [FERechazoEEGlosa], [FERechazoEEDescripcion] FROM [FacturaElectronicaMotivoDeRecE] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey86,1, GxCacheFrequency.OFF ,true,false );
+				def[110] = new CursorDef("BC0001112", "SELECT [FERechazoEEMotivo], [FERechazoEEGlosa], [FERechazoEEDescripcion] FROM [FacturaElectronicaMotivoDeRecE] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey86,1, GxCacheFrequency.OFF ,true,false );
+				def[111] = new CursorDef("BC0001113", "SELECT [FERechazoEEMotivo] FROM [FacturaElectronicaMotivoDeRecE] WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", false, GxErrorMask.GX_NOMASK, false, this,prmKey86,1, GxCacheFrequency.OFF ,true,false );
+				def[112] = new CursorDef("BC0001114", "INSERT INTO [FacturaElectronicaMotivoDeRecE]([EmpresaId], [FEFechaAlta], [FECabId], [FERechazoEEMotivo], [FERechazoEEGlosa], [FERechazoEEDescripcion]) VALUES(@EmpresaId, @FEFechaAlta, @FECabId, @FERechazoEEMotivo, @FERechazoEEGlosa, @FERechazoEEDescripcion)", GxErrorMask.GX_NOMASK,prmIns86);
+				def[113] = new CursorDef("BC0001115", "UPDATE [FacturaElectronicaMotivoDeRecE] SET [FERechazoEEGlosa]=@FERechazoEEGlosa, [FERechazoEEDescripcion]=@FERechazoEEDescripcion  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId AND [FERechazoEEMotivo] = @FERechazoEEMotivo", GxErrorMask.GX_NOMASK,prmUpd86);
+				def[35] = new CursorDef("BC000137", "INSERT INTO [FEFactura]([FEIDDocTipoCFE], [FEIDDocSerie], [FEIDDocNro], [FEIDDocFchEmis], [FEIDDocTipoTraslado], [FEIDDocPeriodoDesde], [FEIDDocPeriodoHasta], [FEIDDocMntBruto], [FEIDDocFmaPago], [FEIDDocFchVenc], [FEIDDocClauVenta], [FEIDDocModVenta], [FEIDDocViaTransp], [FEEMIRUCEmisor], [FEEMIRznSoc], [FEEMINomComercial], [FEEMIGiroEmis], [FEEMICorreoEmisor], [FEEMIEmiSucursal], [FEEMICdgDGISucur], [FEEMIDomFiscal], [FEEMICiudad], [FEEMIDepartamento], [FERECTipoDocRecep], [FERECCodPaisRecep], [FERECDocRecep], [FERECRznSocRecep], [FERECDirRecep], [FERECCiudadRecep], [FERECDeptoRecep], [FERECPaisRecep], [FERECCP], [FERECInfoAdicional], [FERECLugarDestEnt], [FERECCompraId], [FETOTTpoMoneda], [FETOTTpoCambio], [FETOTMntNoGrv], [FETOTMntExpoyAsim], [FETOTMntImpuestoPerc], [FETOTMntIVaenSusp], [FETOTMntNetoIvaTasaMin], [FETOTMntNetoIVATasaBasica], [FETOTMntNetoIVAOtra], [FETOTIVATasaMin], [FETOTIVATasaBasica], [FETOTMntIVATasaMin], [FETOTMntIVATasaBasica], [FETOTMntIVAOtra], [FETOTMntTotal], [FETOTMntTotRetenido], [FETOTCantLinDet], [FETOTMontoNF], [FETOTMntPagar], [FECabTmstFirma], [FECabEstadoFactura], [FECabAptaResumen], [FECabFechaResumen], [FECabSuperaTope], [FECAEDnro], [FECAEHnro], [FECAENA], [FECAEFA], [FECAEFVD], [FEError], [FEXMLFirmadoSinSobre], [FEXMLFirmadoSinSobreAdenda], [FENroOrdId], [FENroOrdIdEE], [FEAdenda], [FECorreoReceptor], [FEHash], [FEQRLink], [FEEstadoEntreEmpresas], [FEFacturaEsExterna], [FEFacturaIdUnico], [FEFacturaSincronizada], [FEFinInterfase], [FEIDUnico], [FERespuestaConfirmada], [FEQRImageName], [FEQRImageType], [SobreId], [SobreEEId], [FEQRImage], [EmpresaId], [FEFechaAlta], [FECabId]) VALUES(@FEIDDocTipoCFE, @FEIDDocSerie, @FEIDDocNro, @FEIDDocFchEmis, @FEIDDocTipoTraslado, @FEIDDocPeriodoDesde, @FEIDDocPeriodoHasta, @FEIDDocMntBruto, @FEIDDocFmaPago, @FEIDDocFchVenc, @FEIDDocClauVenta, @FEIDDocModVenta, @FEIDDocViaTransp, @FEEMIRUCEmisor, @FEEMIRznSoc, @FEEMINomComercial, @FEEMIGiroEmis, @FEEMICorreoEmisor, @FEEMIEmiSucursal, @FEEMICdgDGISucur, @FEEMIDomFiscal, @FEEMICiudad, @FEEMIDepartamento, @FERECTipoDocRecep, @FERECCodPaisRecep, @FERECDocRecep, @FERECRznSocRecep, @FERECDirRecep, @FERECCiudadRecep, @FERECDeptoRecep, @FERECPaisRecep, @FERECCP, @FERECInfoAdicional, @FERECLugarDestEnt, @FERECCompraId, @FETOTTpoMoneda, @FETOTTpoCambio, @FETOTMntNoGrv, @FETOTMntExpoyAsim, @FETOTMntImpuestoPerc, @FETOTMntIVaenSusp, @FETOTMntNetoIvaTasaMin, @FETOTMntNetoIVATasaBasica, @FETOTMntNetoIVAOtra, @FETOTIVATasaMin, @FETOTIVATasaBasica, @FETOTMntIVATasaMin, @FETOTMntIVATasaBasica, @FETOTMntIVAOtra, @FETOTMntTotal, @FETOTMntTotRetenido, @FETOTCantLinDet, @FETOTMontoNF, @FETOTMntPagar, @FECabTmstFirma, @FECabEstadoFactura, @FECabAptaResumen, @FECabFechaResumen, @FECabSuperaTope, @FECAEDnro, @FECAEHnro, @FECAENA, @FECAEFA, @FECAEFVD, @FEError, @FEXMLFirmadoSinSobre, @FEXMLFirmadoSinSobreAdenda, @FENroOrdId, @FENroOrdIdEE, @FEAdenda, @FECorreoReceptor, @FEHash, @FEQRLink, @FEEstadoEntreEmpresas, @FEFacturaEsExterna, @FEFacturaIdUnico, @FEFacturaSincronizada, @FEFinInterfase, @FEIDUnico, @FERespuestaConfirmada, @FEQRImageName, @FEQRImageType, @SobreId, @SobreEEId, @FEQRImage, @EmpresaId, @FEFechaAlta, @FECabId)", GxErrorMask.GX_NOMASK,prmSave73);
+				def[36] = new CursorDef("BC000138", "UPDATE [FEFactura] SET [FEIDDocTipoCFE]=@FEIDDocTipoCFE, [FEIDDocSerie]=@FEIDDocSerie, [FEIDDocNro]=@FEIDDocNro, [FEIDDocFchEmis]=@FEIDDocFchEmis, [FEIDDocTipoTraslado]=@FEIDDocTipoTraslado, [FEIDDocPeriodoDesde]=@FEIDDocPeriodoDesde, [FEIDDocPeriodoHasta]=@FEIDDocPeriodoHasta, [FEIDDocMntBruto]=@FEIDDocMntBruto, [FEIDDocFmaPago]=@FEIDDocFmaPago, [FEIDDocFchVenc]=@FEIDDocFchVenc, [FEIDDocClauVenta]=@FEIDDocClauVenta, [FEIDDocModVenta]=@FEIDDocModVenta, [FEIDDocViaTransp]=@FEIDDocViaTransp, [FEEMIRUCEmisor]=@FEEMIRUCEmisor, [FEEMIRznSoc]=@FEEMIRznSoc, [FEEMINomComercial]=@FEEMINomComercial, [FEEMIGiroEmis]=@FEEMIGiroEmis, [FEEMICorreoEmisor]=@FEEMICorreoEmisor, [FEEMIEmiSucursal]=@FEEMIEmiSucursal, [FEEMICdgDGISucur]=@FEEMICdgDGISucur, [FEEMIDomFiscal]=@FEEMIDomFiscal, [FEEMICiudad]=@FEEMICiudad, [FEEMIDepartamento]=@FEEMIDepartamento, [FERECTipoDocRecep]=@FERECTipoDocRecep, [FERECCodPaisRecep]=@FERECCodPaisRecep, [FERECDocRecep]=@FERECDocRecep, [FERECRznSocRecep]=@FERECRznSocRecep, [FERECDirRecep]=@FERECDirRecep, [FERECCiudadRecep]=@FERECCiudadRecep, [FERECDeptoRecep]=@FERECDeptoRecep, [FERECPaisRecep]=@FERECPaisRecep, [FERECCP]=@FERECCP, [FERECInfoAdicional]=@FERECInfoAdicional, [FERECLugarDestEnt]=@FERECLugarDestEnt, [FERECCompraId]=@FERECCompraId, [FETOTTpoMoneda]=@FETOTTpoMoneda, [FETOTTpoCambio]=@FETOTTpoCambio, [FETOTMntNoGrv]=@FETOTMntNoGrv, [FETOTMntExpoyAsim]=@FETOTMntExpoyAsim, [FETOTMntImpuestoPerc]=@FETOTMntImpuestoPerc, [FETOTMntIVaenSusp]=@FETOTMntIVaenSusp, [FETOTMntNetoIvaTasaMin]=@FETOTMntNetoIvaTasaMin, [FETOTMntNetoIVATasaBasica]=@FETOTMntNetoIVATasaBasica, [FETOTMntNetoIVAOtra]=@FETOTMntNetoIVAOtra, [FETOTIVATasaMin]=@FETOTIVATasaMin, [FETOTIVATasaBasica]=@FETOTIVATasaBasica, [FETOTMntIVATasaMin]=@FETOTMntIVATasaMin, [FETOTMntIVATasaBasica]=@FETOTMntIVATasaBasica, [FETOTMntIVAOtra]=@FETOTMntIVAOtra, [FETOTMntTotal]=@FETOTMntTotal, [FETOTMntTotRetenido]=@FETOTMntTotRetenido, [FETOTCantLinDet]=@FETOTCantLinDet, [FETOTMontoNF]=@FETOTMontoNF, [FETOTMntPagar]=@FETOTMntPagar, [FECabTmstFirma]=@FECabTmstFirma, [FECabEstadoFactura]=@FECabEstadoFactura, [FECabAptaResumen]=@FECabAptaResumen, [FECabFechaResumen]=@FECabFechaResumen, [FECabSuperaTope]=@FECabSuperaTope, [FECAEDnro]=@FECAEDnro, [FECAEHnro]=@FECAEHnro, [FECAENA]=@FECAENA, [FECAEFA]=@FECAEFA, [FECAEFVD]=@FECAEFVD, [FEError]=@FEError, [FEXMLFirmadoSinSobre]=@FEXMLFirmadoSinSobre, [FEXMLFirmadoSinSobreAdenda]=@FEXMLFirmadoSinSobreAdenda, [FENroOrdId]=@FENroOrdId, [FENroOrdIdEE]=@FENroOrdIdEE, [FEAdenda]=@FEAdenda, [FECorreoReceptor]=@FECorreoReceptor, [FEHash]=@FEHash, [FEQRLink]=@FEQRLink, [FEEstadoEntreEmpresas]=@FEEstadoEntreEmpresas, [FEFacturaEsExterna]=@FEFacturaEsExterna, [FEFacturaIdUnico]=@FEFacturaIdUnico, [FEFacturaSincronizada]=@FEFacturaSincronizada, [FEFinInterfase]=@FEFinInterfase, [FEIDUnico]=@FEIDUnico, [FERespuestaConfirmada]=@FERespuestaConfirmada, [FEQRImageName]=@FEQRImageName, [FEQRImageType]=@FEQRImageType, [SobreId]=@SobreId, [SobreEEId]=@SobreEEId, [FEQRImage]=@FEQRImage  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK,prmSave73);
 			}
 		}
 
@@ -2521,10 +3459,17 @@ namespace GeneXus.Programs
 					((bool[]) buf[172])[0] = rslt.wasNull(88);
 					return;
 				case 24 :
+				case 40 :
+				case 105 :
+				case 111 :
+				case 25 :
+				case 39 :
 				case 43 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					return;
 				case 22 :
+				case 23 :
+				case 44 :
 				case 49 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2533,6 +3478,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
 				case 20 :
+				case 21 :
+				case 50 :
 				case 55 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -2561,6 +3508,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[24])[0] = rslt.wasNull(13);
 					return;
 				case 18 :
+				case 19 :
+				case 56 :
 				case 61 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2569,6 +3518,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
 				case 16 :
+				case 17 :
+				case 62 :
 				case 67 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -2577,6 +3528,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
 				case 14 :
+				case 15 :
+				case 68 :
 				case 73 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -2585,6 +3538,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
 				case 12 :
+				case 13 :
+				case 74 :
 				case 79 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2597,6 +3552,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[8])[0] = rslt.wasNull(5);
 					return;
 				case 10 :
+				case 11 :
+				case 80 :
 				case 85 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2607,6 +3564,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[6])[0] = rslt.wasNull(4);
 					return;
 				case 8 :
+				case 9 :
+				case 86 :
 				case 91 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2623,6 +3582,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[12])[0] = rslt.wasNull(7);
 					return;
 				case 6 :
+				case 7 :
+				case 92 :
 				case 97 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -2635,6 +3596,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[8])[0] = rslt.wasNull(5);
 					return;
 				case 4 :
+				case 5 :
+				case 98 :
 				case 103 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -2651,6 +3614,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[12])[0] = rslt.wasNull(7);
 					return;
 				case 2 :
+				case 3 :
+				case 104 :
 				case 109 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2659,6 +3624,8 @@ namespace GeneXus.Programs
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
 				case 0 :
+				case 1 :
+				case 110 :
 				case 115 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -2666,26 +3633,42 @@ namespace GeneXus.Programs
 					((string[]) buf[3])[0] = rslt.getVarchar(3);
 					((bool[]) buf[4])[0] = rslt.wasNull(3);
 					return;
+				case 45 :
+				case 51 :
+				case 57 :
+				case 63 :
+				case 69 :
+				case 75 :
+				case 81 :
+				case 87 :
+				case 93 :
+				case 99 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
 			}
 		}
 
 		/// <summary>
-		/// Every scan is keyed by company, date and header id; those of levels 77 to 80 also by the Detalle line.
+		/// Positional: a null flag stands before its value, and a flag that is set sends NULL in its place.
 		/// </summary>
 		public void setParameters( int cursor ,
 		                           IFieldSetter stmt ,
 		                           Object[] parms )
 		{
-			stmt.SetParameter(1, (long)parms[0]);
-			stmt.SetParameter(2, (DateTime)parms[1]);
-			stmt.SetParameter(3, (long)parms[2]);
-			if ( parms.Length > 3 )
+			int p = 0;
+			for ( int i = 0 ; i < parms.Length ; i++ )
 			{
-				stmt.SetParameter(4, parms[3]);
-			}
-			if ( parms.Length > 4 )
-			{
-				stmt.SetParameter(5, (short)parms[4]);
+				p = (int)(p+1) ;
+				if ( parms[i] is bool )
+				{
+					i = (int)(i+1) ;
+					if ( (bool)parms[i-1] )
+					{
+						stmt.setNull( p , (SqlDbType)((Object[])def[cursor].Parms[p-1])[1] );
+						continue;
+					}
+				}
+				stmt.SetParameter(p, parms[i]);
 			}
 		}
 	}

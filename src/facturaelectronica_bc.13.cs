@@ -70,38 +70,7 @@ namespace GeneXus.Programs
 						ScanKeyStart0176( ) ;
 						while ( RcdFound76 != 0 )
 						{
-							ScanKeyStart0177( ) ;
-							while ( RcdFound77 != 0 )
-							{
-								ZM0177( -22) ;
-								Delete0177( ) ;
-								ScanKeyNext0177( ) ;
-							}
-							ScanKeyEnd0177( ) ;
-							ScanKeyStart0178( ) ;
-							while ( RcdFound78 != 0 )
-							{
-								ZM0178( -23) ;
-								Delete0178( ) ;
-								ScanKeyNext0178( ) ;
-							}
-							ScanKeyEnd0178( ) ;
-							ScanKeyStart0179( ) ;
-							while ( RcdFound79 != 0 )
-							{
-								ZM0179( -24) ;
-								Delete0179( ) ;
-								ScanKeyNext0179( ) ;
-							}
-							ScanKeyEnd0179( ) ;
-							ScanKeyStart0180( ) ;
-							while ( RcdFound80 != 0 )
-							{
-								ZM0180( -25) ;
-								Delete0180( ) ;
-								ScanKeyNext0180( ) ;
-							}
-							ScanKeyEnd0180( ) ;
+							DeleteSubLevels0176( ) ;
 							ZM0176( -21) ;
 							Delete0176( ) ;
 							ScanKeyNext0176( ) ;
@@ -187,6 +156,520 @@ namespace GeneXus.Programs
 				context.wjLoc = "";
 				context.nUserReturn = 0;
 			}
+		}
+
+		protected void CheckExtendedTable0173( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal( ) ;
+			Gx_BScreen = 0;
+		}
+
+		protected void CloseExtendedTableCursors0173( )
+		{
+		}
+
+		/// <summary>
+		/// Inserts the header under the FECabId that AfterConfirm0173 gives it, then saves the rows of every level.
+		/// </summary>
+		protected void Insert0173( )
+		{
+			BeforeValidate0173( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0173( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0173( 0) ;
+				CheckOptimisticConcurrency0173( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0173( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0173( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000137 */
+							pr_default.execute(35, new Object[] {n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde, n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n311FEIDDocClauVenta, A311FEIDDocClauVenta, n312FEIDDocModVenta, A312FEIDDocModVenta, n313FEIDDocViaTransp, A313FEIDDocViaTransp, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis, n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep, n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n296FERECPaisRecep, A296FERECPaisRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n297FERECLugarDestEnt, A297FERECLugarDestEnt, n298FERECCompraId, A298FERECCompraId, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc, n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica, n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n50FETOTCantLinDet, A50FETOTCantLinDet, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n224FECabAptaResumen, A224FECabAptaResumen, n104FECabFechaResumen, A104FECabFechaResumen, n225FECabSuperaTope, A225FECabSuperaTope, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA, n109FECAEFVD, A109FECAEFVD, n154FEError, A154FEError, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n209FEXMLFirmadoSinSobreAdenda, A209FEXMLFirmadoSinSobreAdenda, n340FENroOrdId, A340FENroOrdId, n341FENroOrdIdEE, A341FENroOrdIdEE, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor, n231FEHash, A231FEHash, n259FEQRLink, A259FEQRLink, n232FEEstadoEntreEmpresas, A232FEEstadoEntreEmpresas, n310FEFacturaEsExterna, A310FEFacturaEsExterna, n321FEFacturaIdUnico, A321FEFacturaIdUnico, n324FEFacturaSincronizada, A324FEFacturaSincronizada, n344FEFinInterfase, A344FEFinInterfase, n378FEIDUnico, A378FEIDUnico, n384FERespuestaConfirmada, A384FERespuestaConfirmada, n315FEQRImageName, A315FEQRImageName, n316FEQRImageType, A316FEQRImageType, n157SobreId, A157SobreId, n236SobreEEId, A236SobreEEId, n314FEQRImage, A314FEQRImage, A1EmpresaId, A2FEFechaAlta, A3FECabId});
+							pr_default.close(35);
+							dsDefault.SmartCacheProvider.SetUpdated("FEFactura") ;
+							if ( (pr_default.getStatus(35) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+							if ( AnyError == 0 )
+							{
+								ProcessLevel0173( ) ;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				EndLevel0173( ) ;
+			}
+			CloseExtendedTableCursors0173( ) ;
+		}
+
+		/// <summary>
+		/// Updates the header when it is stored as the SDT's snapshot has it, then saves the rows of every level.
+		/// </summary>
+		protected void Update0173( )
+		{
+			BeforeValidate0173( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0173( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0173( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0173( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0173( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000138 */
+							pr_default.execute(36, new Object[] {n4FEIDDocTipoCFE, A4FEIDDocTipoCFE, n5FEIDDocSerie, A5FEIDDocSerie, n6FEIDDocNro, A6FEIDDocNro, n7FEIDDocFchEmis, A7FEIDDocFchEmis, n8FEIDDocTipoTraslado, A8FEIDDocTipoTraslado, n9FEIDDocPeriodoDesde, A9FEIDDocPeriodoDesde, n10FEIDDocPeriodoHasta, A10FEIDDocPeriodoHasta, n11FEIDDocMntBruto, A11FEIDDocMntBruto, n12FEIDDocFmaPago, A12FEIDDocFmaPago, n13FEIDDocFchVenc, A13FEIDDocFchVenc, n311FEIDDocClauVenta, A311FEIDDocClauVenta, n312FEIDDocModVenta, A312FEIDDocModVenta, n313FEIDDocViaTransp, A313FEIDDocViaTransp, n14FEEMIRUCEmisor, A14FEEMIRUCEmisor, n15FEEMIRznSoc, A15FEEMIRznSoc, n16FEEMINomComercial, A16FEEMINomComercial, n17FEEMIGiroEmis, A17FEEMIGiroEmis, n19FEEMICorreoEmisor, A19FEEMICorreoEmisor, n20FEEMIEmiSucursal, A20FEEMIEmiSucursal, n21FEEMICdgDGISucur, A21FEEMICdgDGISucur, n22FEEMIDomFiscal, A22FEEMIDomFiscal, n23FEEMICiudad, A23FEEMICiudad, n24FEEMIDepartamento, A24FEEMIDepartamento, n25FERECTipoDocRecep, A25FERECTipoDocRecep, n26FERECCodPaisRecep, A26FERECCodPaisRecep, n27FERECDocRecep, A27FERECDocRecep, n28FERECRznSocRecep, A28FERECRznSocRecep, n29FERECDirRecep, A29FERECDirRecep, n30FERECCiudadRecep, A30FERECCiudadRecep, n31FERECDeptoRecep, A31FERECDeptoRecep, n296FERECPaisRecep, A296FERECPaisRecep, n32FERECCP, A32FERECCP, n33FERECInfoAdicional, A33FERECInfoAdicional, n297FERECLugarDestEnt, A297FERECLugarDestEnt, n298FERECCompraId, A298FERECCompraId, n34FETOTTpoMoneda, A34FETOTTpoMoneda, n35FETOTTpoCambio, A35FETOTTpoCambio, n36FETOTMntNoGrv, A36FETOTMntNoGrv, n37FETOTMntExpoyAsim, A37FETOTMntExpoyAsim, n38FETOTMntImpuestoPerc, A38FETOTMntImpuestoPerc, n39FETOTMntIVaenSusp, A39FETOTMntIVaenSusp, n40FETOTMntNetoIvaTasaMin, A40FETOTMntNetoIvaTasaMin, n41FETOTMntNetoIVATasaBasica, A41FETOTMntNetoIVATasaBasica, n42FETOTMntNetoIVAOtra, A42FETOTMntNetoIVAOtra, n43FETOTIVATasaMin, A43FETOTIVATasaMin, n44FETOTIVATasaBasica, A44FETOTIVATasaBasica, n45FETOTMntIVATasaMin, A45FETOTMntIVATasaMin, n46FETOTMntIVATasaBasica, A46FETOTMntIVATasaBasica, n47FETOTMntIVAOtra, A47FETOTMntIVAOtra, n48FETOTMntTotal, A48FETOTMntTotal, n49FETOTMntTotRetenido, A49FETOTMntTotRetenido, n50FETOTCantLinDet, A50FETOTCantLinDet, n54FETOTMontoNF, A54FETOTMontoNF, n55FETOTMntPagar, A55FETOTMntPagar, n102FECabTmstFirma, A102FECabTmstFirma, n103FECabEstadoFactura, A103FECabEstadoFactura, n224FECabAptaResumen, A224FECabAptaResumen, n104FECabFechaResumen, A104FECabFechaResumen, n225FECabSuperaTope, A225FECabSuperaTope, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n107FECAENA, A107FECAENA, n108FECAEFA, A108FECAEFA, n109FECAEFVD, A109FECAEFVD, n154FEError, A154FEError, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n209FEXMLFirmadoSinSobreAdenda, A209FEXMLFirmadoSinSobreAdenda, n340FENroOrdId, A340FENroOrdId, n341FENroOrdIdEE, A341FENroOrdIdEE, n179FEAdenda, A179FEAdenda, n180FECorreoReceptor, A180FECorreoReceptor, n231FEHash, A231FEHash, n259FEQRLink, A259FEQRLink, n232FEEstadoEntreEmpresas, A232FEEstadoEntreEmpresas, n310FEFacturaEsExterna, A310FEFacturaEsExterna, n321FEFacturaIdUnico, A321FEFacturaIdUnico, n324FEFacturaSincronizada, A324FEFacturaSincronizada, n344FEFinInterfase, A344FEFinInterfase, n378FEIDUnico, A378FEIDUnico, n384FERespuestaConfirmada, A384FERespuestaConfirmada, n315FEQRImageName, A315FEQRImageName, n316FEQRImageType, A316FEQRImageType, n157SobreId, A157SobreId, n236SobreEEId, A236SobreEEId, n314FEQRImage, A314FEQRImage, A1EmpresaId, A2FEFechaAlta, A3FECabId});
+							pr_default.close(36);
+							dsDefault.SmartCacheProvider.SetUpdated("FEFactura") ;
+							if ( (pr_default.getStatus(36) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEFactura"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0173( ) ;
+							if ( AnyError == 0 )
+							{
+								ProcessLevel0173( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0173( ) ;
+			}
+			CloseExtendedTableCursors0173( ) ;
+		}
+
+		protected void DeferredUpdate0173( )
+		{
+		}
+
+		/// <summary>
+		/// Saves the rows of the thirteen levels in order, each by its mode; the header's mode is kept.
+		/// </summary>
+		protected void ProcessLevel0173( )
+		{
+			sMode73 = Gx_mode;
+			ProcessNestedLevel0174( ) ;
+			ProcessNestedLevel0175( ) ;
+			ProcessNestedLevel0176( ) ;
+			ProcessNestedLevel0181( ) ;
+			ProcessNestedLevel0182( ) ;
+			ProcessNestedLevel0183( ) ;
+			ProcessNestedLevel0184( ) ;
+			ProcessNestedLevel0185( ) ;
+			ProcessNestedLevel0186( ) ;
+			Gx_mode = sMode73;
+		}
+
+		protected void ProcessNestedLevel0174( )
+		{
+			nGXsfl_74_idx = 0;
+			while ( nGXsfl_74_idx < bcFacturaElectronica.gxTpr_Emitelefonos.Count )
+			{
+				ReadRow0174( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0174( ) ;
+					Gx_mode = ( ( RcdFound74 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0174( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0174( ) ;
+				}
+				else
+				{
+					Update0174( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0175( )
+		{
+			nGXsfl_75_idx = 0;
+			while ( nGXsfl_75_idx < bcFacturaElectronica.gxTpr_Totretencperceps.Count )
+			{
+				ReadRow0175( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0175( ) ;
+					Gx_mode = ( ( RcdFound75 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0175( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0175( ) ;
+				}
+				else
+				{
+					Update0175( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0176( )
+		{
+			nGXsfl_76_idx = 0;
+			while ( nGXsfl_76_idx < bcFacturaElectronica.gxTpr_Detalle.Count )
+			{
+				ReadRow0176( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0176( ) ;
+					Gx_mode = ( ( RcdFound76 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					DeleteSubLevels0176( ) ;
+					Delete0176( ) ;
+				}
+				else
+				{
+					if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+					{
+						Insert0176( ) ;
+					}
+					else
+					{
+						Update0176( ) ;
+					}
+					ProcessNestedLevel0177( ) ;
+					ProcessNestedLevel0178( ) ;
+					ProcessNestedLevel0179( ) ;
+					ProcessNestedLevel0180( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0177( )
+		{
+			nGXsfl_77_idx = 0;
+			while ( nGXsfl_77_idx < ((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx)).gxTpr_Detcoditems.Count )
+			{
+				ReadRow0177( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0177( ) ;
+					Gx_mode = ( ( RcdFound77 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0177( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0177( ) ;
+				}
+				else
+				{
+					Update0177( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0178( )
+		{
+			nGXsfl_78_idx = 0;
+			while ( nGXsfl_78_idx < ((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx)).gxTpr_Detsubdescuentos.Count )
+			{
+				ReadRow0178( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0178( ) ;
+					Gx_mode = ( ( RcdFound78 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0178( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0178( ) ;
+				}
+				else
+				{
+					Update0178( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0179( )
+		{
+			nGXsfl_79_idx = 0;
+			while ( nGXsfl_79_idx < ((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx)).gxTpr_Detsubrecargos.Count )
+			{
+				ReadRow0179( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0179( ) ;
+					Gx_mode = ( ( RcdFound79 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0179( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0179( ) ;
+				}
+				else
+				{
+					Update0179( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0180( )
+		{
+			nGXsfl_80_idx = 0;
+			while ( nGXsfl_80_idx < ((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx)).gxTpr_Detretencperceps.Count )
+			{
+				ReadRow0180( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0180( ) ;
+					Gx_mode = ( ( RcdFound80 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0180( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0180( ) ;
+				}
+				else
+				{
+					Update0180( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0181( )
+		{
+			nGXsfl_81_idx = 0;
+			while ( nGXsfl_81_idx < bcFacturaElectronica.gxTpr_Subtotalinfo.Count )
+			{
+				ReadRow0181( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0181( ) ;
+					Gx_mode = ( ( RcdFound81 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0181( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0181( ) ;
+				}
+				else
+				{
+					Update0181( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0182( )
+		{
+			nGXsfl_82_idx = 0;
+			while ( nGXsfl_82_idx < bcFacturaElectronica.gxTpr_Dscrcgglobal.Count )
+			{
+				ReadRow0182( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0182( ) ;
+					Gx_mode = ( ( RcdFound82 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0182( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0182( ) ;
+				}
+				else
+				{
+					Update0182( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0183( )
+		{
+			nGXsfl_83_idx = 0;
+			while ( nGXsfl_83_idx < bcFacturaElectronica.gxTpr_Mediospago.Count )
+			{
+				ReadRow0183( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0183( ) ;
+					Gx_mode = ( ( RcdFound83 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0183( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0183( ) ;
+				}
+				else
+				{
+					Update0183( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0184( )
+		{
+			nGXsfl_84_idx = 0;
+			while ( nGXsfl_84_idx < bcFacturaElectronica.gxTpr_Referencia.Count )
+			{
+				ReadRow0184( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0184( ) ;
+					Gx_mode = ( ( RcdFound84 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0184( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0184( ) ;
+				}
+				else
+				{
+					Update0184( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0185( )
+		{
+			nGXsfl_85_idx = 0;
+			while ( nGXsfl_85_idx < bcFacturaElectronica.gxTpr_Motivoderechazo.Count )
+			{
+				ReadRow0185( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0185( ) ;
+					Gx_mode = ( ( RcdFound85 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0185( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0185( ) ;
+				}
+				else
+				{
+					Update0185( ) ;
+				}
+			}
+		}
+
+		protected void ProcessNestedLevel0186( )
+		{
+			nGXsfl_86_idx = 0;
+			while ( nGXsfl_86_idx < bcFacturaElectronica.gxTpr_Motivoderechazoee.Count )
+			{
+				ReadRow0186( ) ;
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
+				{
+					GetKey0186( ) ;
+					Gx_mode = ( ( RcdFound86 == 0 ) ? "INS" : "UPD" );
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					Insert0186( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					Delete0186( ) ;
+				}
+				else
+				{
+					Update0186( ) ;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Deletes the stored rows of levels 77 to 80 under the current Detalle line.
+		/// </summary>
+		protected void DeleteSubLevels0176( )
+		{
+			ScanKeyStart0177( ) ;
+			while ( RcdFound77 != 0 )
+			{
+				ZM0177( -22) ;
+				Delete0177( ) ;
+				ScanKeyNext0177( ) ;
+			}
+			ScanKeyEnd0177( ) ;
+			ScanKeyStart0178( ) ;
+			while ( RcdFound78 != 0 )
+			{
+				ZM0178( -23) ;
+				Delete0178( ) ;
+				ScanKeyNext0178( ) ;
+			}
+			ScanKeyEnd0178( ) ;
+			ScanKeyStart0179( ) ;
+			while ( RcdFound79 != 0 )
+			{
+				ZM0179( -24) ;
+				Delete0179( ) ;
+				ScanKeyNext0179( ) ;
+			}
+			ScanKeyEnd0179( ) ;
+			ScanKeyStart0180( ) ;
+			while ( RcdFound80 != 0 )
+			{
+				ZM0180( -25) ;
+				Delete0180( ) ;
+				ScanKeyNext0180( ) ;
+			}
+			ScanKeyEnd0180( ) ;
 		}
 
 		public void ScanKeyStart0175( )
@@ -314,12 +797,177 @@ namespace GeneXus.Programs
 		{
 		}
 
-		/// <summary>
-		/// -21 snapshots the key and the columns that the scan just read; the save paths that would use
-		/// the other codes are not built.
-		/// </summary>
+		protected void getByPrimaryKey0175( )
+		{
+			/* Using cursor BC000125 */
+			pr_default.execute(23, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId});
+			if ( (pr_default.getStatus(23) != 101) )
+			{
+				ZM0175( 20) ;
+				RcdFound75 = 1;
+				InitializeNonKey0175( ) ;
+				A164TOTRetencPercepsId = BC000125_A164TOTRetencPercepsId[0];
+				A52TOTCodRet = BC000125_A52TOTCodRet[0];
+				n52TOTCodRet = BC000125_n52TOTCodRet[0];
+				A53TOTValRetPerc = BC000125_A53TOTValRetPerc[0];
+				n53TOTValRetPerc = BC000125_n53TOTValRetPerc[0];
+				Z1EmpresaId = A1EmpresaId;
+				Z2FEFechaAlta = A2FEFechaAlta;
+				Z3FECabId = A3FECabId;
+				Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
+				sMode75 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0175( ) ;
+				Load0175( ) ;
+				Gx_mode = sMode75;
+			}
+			else
+			{
+				RcdFound75 = 0;
+				InitializeNonKey0175( ) ;
+				sMode75 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0175( ) ;
+				Gx_mode = sMode75;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0175( ) ;
+			}
+			pr_default.close(23);
+		}
+
+		protected void Insert0175( )
+		{
+			BeforeValidate0175( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0175( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0175( 0) ;
+				CheckOptimisticConcurrency0175( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0175( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0175( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000148 */
+							pr_default.execute(46, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId, n52TOTCodRet, A52TOTCodRet, n53TOTValRetPerc, A53TOTValRetPerc});
+							pr_default.close(46);
+							dsDefault.SmartCacheProvider.SetUpdated("FETOTRetencPerceps") ;
+							if ( (pr_default.getStatus(46) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0175( ) ;
+				}
+				EndLevel0175( ) ;
+			}
+			CloseExtendedTableCursors0175( ) ;
+		}
+
+		protected void Update0175( )
+		{
+			BeforeValidate0175( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0175( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0175( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0175( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0175( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000149 */
+							pr_default.execute(47, new Object[] {n52TOTCodRet, A52TOTCodRet, n53TOTValRetPerc, A53TOTValRetPerc, A1EmpresaId, A2FEFechaAlta, A3FECabId, A164TOTRetencPercepsId});
+							pr_default.close(47);
+							dsDefault.SmartCacheProvider.SetUpdated("FETOTRetencPerceps") ;
+							if ( (pr_default.getStatus(47) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FETOTRetencPerceps"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0175( ) ;
+							if ( AnyError == 0 )
+							{
+								getByPrimaryKey0175( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0175( ) ;
+			}
+			CloseExtendedTableCursors0175( ) ;
+		}
+
+		protected void DeferredUpdate0175( )
+		{
+		}
+
+		protected void BeforeInsert0175( )
+		{
+		}
+
+		protected void BeforeUpdate0175( )
+		{
+		}
+
+		protected void DisableAttributes0175( )
+		{
+		}
+
+		protected void InitializeNonKey0175( )
+		{
+			A52TOTCodRet = "";
+			n52TOTCodRet = false;
+			A53TOTValRetPerc = 0;
+			n53TOTValRetPerc = false;
+		}
+
 		protected void ZM0176( short GX_JID )
 		{
+			if ( ( GX_JID == 21 ) || ( GX_JID == 0 ) )
+			{
+				Z59DETIndFact = A59DETIndFact;
+				Z60DETIndAgenteResp = A60DETIndAgenteResp;
+				Z61DETNomItem = A61DETNomItem;
+				Z62DETDscItem = A62DETDscItem;
+				Z63DETCantidad = A63DETCantidad;
+				Z64DETUniMed = A64DETUniMed;
+				Z65DETPrecioUnitario = A65DETPrecioUnitario;
+				Z66DETDescuentoPct = A66DETDescuentoPct;
+				Z67DETDescuentoMonto = A67DETDescuentoMonto;
+				Z70DETRecargoPct = A70DETRecargoPct;
+				Z71DETRecargoMnt = A71DETRecargoMnt;
+				Z78DETMontoItem = A78DETMontoItem;
+			}
 			if ( GX_JID == -21 )
 			{
 				Z1EmpresaId = A1EmpresaId;
@@ -514,12 +1162,274 @@ namespace GeneXus.Programs
 		{
 		}
 
-		/// <summary>
-		/// -22 snapshots the key and the columns that the scan just read; the save paths that would use
-		/// the other codes are not built.
-		/// </summary>
+		protected void Load0176( )
+		{
+			/* Using cursor BC000152 */
+			pr_default.execute(50, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+			if ( (pr_default.getStatus(50) != 101) )
+			{
+				RcdFound76 = 1;
+				A59DETIndFact = BC000152_A59DETIndFact[0];
+				n59DETIndFact = BC000152_n59DETIndFact[0];
+				A60DETIndAgenteResp = BC000152_A60DETIndAgenteResp[0];
+				n60DETIndAgenteResp = BC000152_n60DETIndAgenteResp[0];
+				A61DETNomItem = BC000152_A61DETNomItem[0];
+				n61DETNomItem = BC000152_n61DETNomItem[0];
+				A62DETDscItem = BC000152_A62DETDscItem[0];
+				n62DETDscItem = BC000152_n62DETDscItem[0];
+				A63DETCantidad = BC000152_A63DETCantidad[0];
+				n63DETCantidad = BC000152_n63DETCantidad[0];
+				A64DETUniMed = BC000152_A64DETUniMed[0];
+				n64DETUniMed = BC000152_n64DETUniMed[0];
+				A65DETPrecioUnitario = BC000152_A65DETPrecioUnitario[0];
+				n65DETPrecioUnitario = BC000152_n65DETPrecioUnitario[0];
+				A66DETDescuentoPct = BC000152_A66DETDescuentoPct[0];
+				n66DETDescuentoPct = BC000152_n66DETDescuentoPct[0];
+				A67DETDescuentoMonto = BC000152_A67DETDescuentoMonto[0];
+				n67DETDescuentoMonto = BC000152_n67DETDescuentoMonto[0];
+				A70DETRecargoPct = BC000152_A70DETRecargoPct[0];
+				n70DETRecargoPct = BC000152_n70DETRecargoPct[0];
+				A71DETRecargoMnt = BC000152_A71DETRecargoMnt[0];
+				n71DETRecargoMnt = BC000152_n71DETRecargoMnt[0];
+				A78DETMontoItem = BC000152_A78DETMontoItem[0];
+				n78DETMontoItem = BC000152_n78DETMontoItem[0];
+				ZM0176( -21) ;
+			}
+			pr_default.close(50);
+			OnLoadActions0176( ) ;
+		}
+
+		protected void OnLoadActions0176( )
+		{
+		}
+
+		protected void CheckExtendedTable0176( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal0176( ) ;
+			Gx_BScreen = 0;
+		}
+
+		protected void CloseExtendedTableCursors0176( )
+		{
+		}
+
+		protected void GetKey0176( )
+		{
+			/* Using cursor BC000153 */
+			pr_default.execute(51, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+			if ( (pr_default.getStatus(51) != 101) )
+			{
+				RcdFound76 = 1;
+			}
+			else
+			{
+				RcdFound76 = 0;
+			}
+			pr_default.close(51);
+		}
+
+		protected void getByPrimaryKey0176( )
+		{
+			/* Using cursor BC000123 */
+			pr_default.execute(21, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+			if ( (pr_default.getStatus(21) != 101) )
+			{
+				ZM0176( 21) ;
+				RcdFound76 = 1;
+				InitializeNonKey0176( ) ;
+				A56DETNroLinDet = BC000123_A56DETNroLinDet[0];
+				A59DETIndFact = BC000123_A59DETIndFact[0];
+				n59DETIndFact = BC000123_n59DETIndFact[0];
+				A60DETIndAgenteResp = BC000123_A60DETIndAgenteResp[0];
+				n60DETIndAgenteResp = BC000123_n60DETIndAgenteResp[0];
+				A61DETNomItem = BC000123_A61DETNomItem[0];
+				n61DETNomItem = BC000123_n61DETNomItem[0];
+				A62DETDscItem = BC000123_A62DETDscItem[0];
+				n62DETDscItem = BC000123_n62DETDscItem[0];
+				A63DETCantidad = BC000123_A63DETCantidad[0];
+				n63DETCantidad = BC000123_n63DETCantidad[0];
+				A64DETUniMed = BC000123_A64DETUniMed[0];
+				n64DETUniMed = BC000123_n64DETUniMed[0];
+				A65DETPrecioUnitario = BC000123_A65DETPrecioUnitario[0];
+				n65DETPrecioUnitario = BC000123_n65DETPrecioUnitario[0];
+				A66DETDescuentoPct = BC000123_A66DETDescuentoPct[0];
+				n66DETDescuentoPct = BC000123_n66DETDescuentoPct[0];
+				A67DETDescuentoMonto = BC000123_A67DETDescuentoMonto[0];
+				n67DETDescuentoMonto = BC000123_n67DETDescuentoMonto[0];
+				A70DETRecargoPct = BC000123_A70DETRecargoPct[0];
+				n70DETRecargoPct = BC000123_n70DETRecargoPct[0];
+				A71DETRecargoMnt = BC000123_A71DETRecargoMnt[0];
+				n71DETRecargoMnt = BC000123_n71DETRecargoMnt[0];
+				A78DETMontoItem = BC000123_A78DETMontoItem[0];
+				n78DETMontoItem = BC000123_n78DETMontoItem[0];
+				Z1EmpresaId = A1EmpresaId;
+				Z2FEFechaAlta = A2FEFechaAlta;
+				Z3FECabId = A3FECabId;
+				Z56DETNroLinDet = A56DETNroLinDet;
+				sMode76 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0176( ) ;
+				Load0176( ) ;
+				Gx_mode = sMode76;
+			}
+			else
+			{
+				RcdFound76 = 0;
+				InitializeNonKey0176( ) ;
+				sMode76 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0176( ) ;
+				Gx_mode = sMode76;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0176( ) ;
+			}
+			pr_default.close(21);
+		}
+
+		protected void Insert0176( )
+		{
+			BeforeValidate0176( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0176( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0176( 0) ;
+				CheckOptimisticConcurrency0176( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0176( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0176( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000154 */
+							pr_default.execute(52, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, n59DETIndFact, A59DETIndFact, n60DETIndAgenteResp, A60DETIndAgenteResp, n61DETNomItem, A61DETNomItem, n62DETDscItem, A62DETDscItem, n63DETCantidad, A63DETCantidad, n64DETUniMed, A64DETUniMed, n65DETPrecioUnitario, A65DETPrecioUnitario, n66DETDescuentoPct, A66DETDescuentoPct, n67DETDescuentoMonto, A67DETDescuentoMonto, n70DETRecargoPct, A70DETRecargoPct, n71DETRecargoMnt, A71DETRecargoMnt, n78DETMontoItem, A78DETMontoItem});
+							pr_default.close(52);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalle") ;
+							if ( (pr_default.getStatus(52) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0176( ) ;
+				}
+				EndLevel0176( ) ;
+			}
+			CloseExtendedTableCursors0176( ) ;
+		}
+
+		protected void Update0176( )
+		{
+			BeforeValidate0176( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0176( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0176( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0176( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0176( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000155 */
+							pr_default.execute(53, new Object[] {n59DETIndFact, A59DETIndFact, n60DETIndAgenteResp, A60DETIndAgenteResp, n61DETNomItem, A61DETNomItem, n62DETDscItem, A62DETDscItem, n63DETCantidad, A63DETCantidad, n64DETUniMed, A64DETUniMed, n65DETPrecioUnitario, A65DETPrecioUnitario, n66DETDescuentoPct, A66DETDescuentoPct, n67DETDescuentoMonto, A67DETDescuentoMonto, n70DETRecargoPct, A70DETRecargoPct, n71DETRecargoMnt, A71DETRecargoMnt, n78DETMontoItem, A78DETMontoItem, A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+							pr_default.close(53);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalle") ;
+							if ( (pr_default.getStatus(53) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalle"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0176( ) ;
+							if ( AnyError == 0 )
+							{
+								getByPrimaryKey0176( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0176( ) ;
+			}
+			CloseExtendedTableCursors0176( ) ;
+		}
+
+		protected void DeferredUpdate0176( )
+		{
+		}
+
+		protected void BeforeInsert0176( )
+		{
+		}
+
+		protected void BeforeUpdate0176( )
+		{
+		}
+
+		protected void DisableAttributes0176( )
+		{
+		}
+
+		protected void InitializeNonKey0176( )
+		{
+			A59DETIndFact = 0;
+			n59DETIndFact = false;
+			A60DETIndAgenteResp = "";
+			n60DETIndAgenteResp = false;
+			A61DETNomItem = "";
+			n61DETNomItem = false;
+			A62DETDscItem = "";
+			n62DETDscItem = false;
+			A63DETCantidad = 0;
+			n63DETCantidad = false;
+			A64DETUniMed = "";
+			n64DETUniMed = false;
+			A65DETPrecioUnitario = 0;
+			n65DETPrecioUnitario = false;
+			A66DETDescuentoPct = 0;
+			n66DETDescuentoPct = false;
+			A67DETDescuentoMonto = 0;
+			n67DETDescuentoMonto = false;
+			A70DETRecargoPct = 0;
+			n70DETRecargoPct = false;
+			A71DETRecargoMnt = 0;
+			n71DETRecargoMnt = false;
+			A78DETMontoItem = 0;
+			n78DETMontoItem = false;
+		}
+
 		protected void ZM0177( short GX_JID )
 		{
+			if ( ( GX_JID == 22 ) || ( GX_JID == 0 ) )
+			{
+				Z57DETTpoCod = A57DETTpoCod;
+				Z58DETCod = A58DETCod;
+			}
 			if ( GX_JID == -22 )
 			{
 				Z1EmpresaId = A1EmpresaId;
@@ -665,12 +1575,215 @@ namespace GeneXus.Programs
 		{
 		}
 
-		/// <summary>
-		/// -24 snapshots the key and the columns that the scan just read; the save paths that would use
-		/// the other codes are not built.
-		/// </summary>
+		protected void Load0177( )
+		{
+			/* Using cursor BC000158 */
+			pr_default.execute(56, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+			if ( (pr_default.getStatus(56) != 101) )
+			{
+				RcdFound77 = 1;
+				A57DETTpoCod = BC000158_A57DETTpoCod[0];
+				n57DETTpoCod = BC000158_n57DETTpoCod[0];
+				A58DETCod = BC000158_A58DETCod[0];
+				n58DETCod = BC000158_n58DETCod[0];
+				ZM0177( -22) ;
+			}
+			pr_default.close(56);
+			OnLoadActions0177( ) ;
+		}
+
+		protected void OnLoadActions0177( )
+		{
+		}
+
+		protected void CheckExtendedTable0177( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal0177( ) ;
+			Gx_BScreen = 0;
+		}
+
+		protected void CloseExtendedTableCursors0177( )
+		{
+		}
+
+		protected void GetKey0177( )
+		{
+			/* Using cursor BC000159 */
+			pr_default.execute(57, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+			if ( (pr_default.getStatus(57) != 101) )
+			{
+				RcdFound77 = 1;
+			}
+			else
+			{
+				RcdFound77 = 0;
+			}
+			pr_default.close(57);
+		}
+
+		protected void getByPrimaryKey0177( )
+		{
+			/* Using cursor BC000121 */
+			pr_default.execute(19, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+			if ( (pr_default.getStatus(19) != 101) )
+			{
+				ZM0177( 22) ;
+				RcdFound77 = 1;
+				InitializeNonKey0177( ) ;
+				A165DETCodItemId = BC000121_A165DETCodItemId[0];
+				A57DETTpoCod = BC000121_A57DETTpoCod[0];
+				n57DETTpoCod = BC000121_n57DETTpoCod[0];
+				A58DETCod = BC000121_A58DETCod[0];
+				n58DETCod = BC000121_n58DETCod[0];
+				Z1EmpresaId = A1EmpresaId;
+				Z2FEFechaAlta = A2FEFechaAlta;
+				Z3FECabId = A3FECabId;
+				Z56DETNroLinDet = A56DETNroLinDet;
+				Z165DETCodItemId = A165DETCodItemId;
+				sMode77 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0177( ) ;
+				Load0177( ) ;
+				Gx_mode = sMode77;
+			}
+			else
+			{
+				RcdFound77 = 0;
+				InitializeNonKey0177( ) ;
+				sMode77 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0177( ) ;
+				Gx_mode = sMode77;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0177( ) ;
+			}
+			pr_default.close(19);
+		}
+
+		protected void Insert0177( )
+		{
+			BeforeValidate0177( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0177( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0177( 0) ;
+				CheckOptimisticConcurrency0177( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0177( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0177( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000160 */
+							pr_default.execute(58, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId, n57DETTpoCod, A57DETTpoCod, n58DETCod, A58DETCod});
+							pr_default.close(58);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETCodItems") ;
+							if ( (pr_default.getStatus(58) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0177( ) ;
+				}
+				EndLevel0177( ) ;
+			}
+			CloseExtendedTableCursors0177( ) ;
+		}
+
+		protected void Update0177( )
+		{
+			BeforeValidate0177( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0177( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0177( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0177( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0177( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000161 */
+							pr_default.execute(59, new Object[] {n57DETTpoCod, A57DETTpoCod, n58DETCod, A58DETCod, A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
+							pr_default.close(59);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETCodItems") ;
+							if ( (pr_default.getStatus(59) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETCodItems"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0177( ) ;
+							if ( AnyError == 0 )
+							{
+								getByPrimaryKey0177( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0177( ) ;
+			}
+			CloseExtendedTableCursors0177( ) ;
+		}
+
+		protected void DeferredUpdate0177( )
+		{
+		}
+
+		protected void BeforeInsert0177( )
+		{
+		}
+
+		protected void BeforeUpdate0177( )
+		{
+		}
+
+		protected void DisableAttributes0177( )
+		{
+		}
+
+		protected void InitializeNonKey0177( )
+		{
+			A57DETTpoCod = "";
+			n57DETTpoCod = false;
+			A58DETCod = "";
+			n58DETCod = false;
+		}
+
 		protected void ZM0179( short GX_JID )
 		{
+			if ( ( GX_JID == 24 ) || ( GX_JID == 0 ) )
+			{
+				Z72DETRecargoTipo = A72DETRecargoTipo;
+				Z73DETRecargoVal = A73DETRecargoVal;
+			}
 			if ( GX_JID == -24 )
 			{
 				Z1EmpresaId = A1EmpresaId;
@@ -816,12 +1929,217 @@ namespace GeneXus.Programs
 		{
 		}
 
-		/// <summary>
-		/// -25 snapshots the key and the columns that the scan just read; the save paths that would use
-		/// the other codes are not built.
-		/// </summary>
+		protected void Load0179( )
+		{
+			/* Using cursor BC000170 */
+			pr_default.execute(68, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+			if ( (pr_default.getStatus(68) != 101) )
+			{
+				RcdFound79 = 1;
+				A72DETRecargoTipo = BC000170_A72DETRecargoTipo[0];
+				n72DETRecargoTipo = BC000170_n72DETRecargoTipo[0];
+				A73DETRecargoVal = BC000170_A73DETRecargoVal[0];
+				n73DETRecargoVal = BC000170_n73DETRecargoVal[0];
+				ZM0179( -24) ;
+			}
+			pr_default.close(68);
+			OnLoadActions0179( ) ;
+		}
+
+		protected void OnLoadActions0179( )
+		{
+		}
+
+		protected void CheckExtendedTable0179( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal0179( ) ;
+			Gx_BScreen = 0;
+		}
+
+		protected void CloseExtendedTableCursors0179( )
+		{
+		}
+
+		protected void GetKey0179( )
+		{
+			/* Using cursor BC000171 */
+			pr_default.execute(69, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+			if ( (pr_default.getStatus(69) != 101) )
+			{
+				RcdFound79 = 1;
+			}
+			else
+			{
+				RcdFound79 = 0;
+			}
+			pr_default.close(69);
+		}
+
+		protected void getByPrimaryKey0179( )
+		{
+			/* Using cursor BC000117 */
+			pr_default.execute(15, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+			if ( (pr_default.getStatus(15) != 101) )
+			{
+				ZM0179( 24) ;
+				RcdFound79 = 1;
+				InitializeNonKey0179( ) ;
+				A167DetRecargoId = BC000117_A167DetRecargoId[0];
+				A72DETRecargoTipo = BC000117_A72DETRecargoTipo[0];
+				n72DETRecargoTipo = BC000117_n72DETRecargoTipo[0];
+				A73DETRecargoVal = BC000117_A73DETRecargoVal[0];
+				n73DETRecargoVal = BC000117_n73DETRecargoVal[0];
+				Z1EmpresaId = A1EmpresaId;
+				Z2FEFechaAlta = A2FEFechaAlta;
+				Z3FECabId = A3FECabId;
+				Z56DETNroLinDet = A56DETNroLinDet;
+				Z167DetRecargoId = A167DetRecargoId;
+				sMode79 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0179( ) ;
+				Load0179( ) ;
+				Gx_mode = sMode79;
+			}
+			else
+			{
+				RcdFound79 = 0;
+				InitializeNonKey0179( ) ;
+				sMode79 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0179( ) ;
+				Gx_mode = sMode79;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0179( ) ;
+			}
+			pr_default.close(15);
+		}
+
+		protected void Insert0179( )
+		{
+			BeforeValidate0179( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0179( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0179( 0) ;
+				CheckOptimisticConcurrency0179( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0179( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0179( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000172 */
+							pr_default.execute(70, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId, n72DETRecargoTipo, A72DETRecargoTipo, n73DETRecargoVal, A73DETRecargoVal});
+							pr_default.close(70);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETSubRecargos") ;
+							if ( (pr_default.getStatus(70) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0179( ) ;
+				}
+				EndLevel0179( ) ;
+			}
+			CloseExtendedTableCursors0179( ) ;
+		}
+
+		protected void Update0179( )
+		{
+			BeforeValidate0179( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0179( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0179( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0179( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0179( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000173 */
+							pr_default.execute(71, new Object[] {n72DETRecargoTipo, A72DETRecargoTipo, n73DETRecargoVal, A73DETRecargoVal, A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A167DetRecargoId});
+							pr_default.close(71);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETSubRecargos") ;
+							if ( (pr_default.getStatus(71) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETSubRecargos"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0179( ) ;
+							if ( AnyError == 0 )
+							{
+								getByPrimaryKey0179( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0179( ) ;
+			}
+			CloseExtendedTableCursors0179( ) ;
+		}
+
+		protected void DeferredUpdate0179( )
+		{
+		}
+
+		protected void BeforeInsert0179( )
+		{
+		}
+
+		protected void BeforeUpdate0179( )
+		{
+		}
+
+		protected void DisableAttributes0179( )
+		{
+		}
+
+		protected void InitializeNonKey0179( )
+		{
+			A72DETRecargoTipo = 0;
+			n72DETRecargoTipo = false;
+			A73DETRecargoVal = 0;
+			n73DETRecargoVal = false;
+		}
+
 		protected void ZM0180( short GX_JID )
 		{
+			if ( ( GX_JID == 25 ) || ( GX_JID == 0 ) )
+			{
+				Z74DETCodRet = A74DETCodRet;
+				Z75DETTasa = A75DETTasa;
+				Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
+				Z77DETValRetPerc = A77DETValRetPerc;
+			}
 			if ( GX_JID == -25 )
 			{
 				Z1EmpresaId = A1EmpresaId;
@@ -975,6 +2293,220 @@ namespace GeneXus.Programs
 
 		protected void BeforeValidate0180( )
 		{
+		}
+
+		protected void Load0180( )
+		{
+			/* Using cursor BC000176 */
+			pr_default.execute(74, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+			if ( (pr_default.getStatus(74) != 101) )
+			{
+				RcdFound80 = 1;
+				A74DETCodRet = BC000176_A74DETCodRet[0];
+				n74DETCodRet = BC000176_n74DETCodRet[0];
+				A75DETTasa = BC000176_A75DETTasa[0];
+				n75DETTasa = BC000176_n75DETTasa[0];
+				A76DETMntSujetoaRet = BC000176_A76DETMntSujetoaRet[0];
+				n76DETMntSujetoaRet = BC000176_n76DETMntSujetoaRet[0];
+				A77DETValRetPerc = BC000176_A77DETValRetPerc[0];
+				n77DETValRetPerc = BC000176_n77DETValRetPerc[0];
+				ZM0180( -25) ;
+			}
+			pr_default.close(74);
+			OnLoadActions0180( ) ;
+		}
+
+		protected void OnLoadActions0180( )
+		{
+		}
+
+		protected void CheckExtendedTable0180( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal0180( ) ;
+			Gx_BScreen = 0;
+		}
+
+		protected void CloseExtendedTableCursors0180( )
+		{
+		}
+
+		protected void GetKey0180( )
+		{
+			/* Using cursor BC000177 */
+			pr_default.execute(75, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+			if ( (pr_default.getStatus(75) != 101) )
+			{
+				RcdFound80 = 1;
+			}
+			else
+			{
+				RcdFound80 = 0;
+			}
+			pr_default.close(75);
+		}
+
+		protected void getByPrimaryKey0180( )
+		{
+			/* Using cursor BC000115 */
+			pr_default.execute(13, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+			if ( (pr_default.getStatus(13) != 101) )
+			{
+				ZM0180( 25) ;
+				RcdFound80 = 1;
+				InitializeNonKey0180( ) ;
+				A168DetRetPercId = BC000115_A168DetRetPercId[0];
+				A74DETCodRet = BC000115_A74DETCodRet[0];
+				n74DETCodRet = BC000115_n74DETCodRet[0];
+				A75DETTasa = BC000115_A75DETTasa[0];
+				n75DETTasa = BC000115_n75DETTasa[0];
+				A76DETMntSujetoaRet = BC000115_A76DETMntSujetoaRet[0];
+				n76DETMntSujetoaRet = BC000115_n76DETMntSujetoaRet[0];
+				A77DETValRetPerc = BC000115_A77DETValRetPerc[0];
+				n77DETValRetPerc = BC000115_n77DETValRetPerc[0];
+				Z1EmpresaId = A1EmpresaId;
+				Z2FEFechaAlta = A2FEFechaAlta;
+				Z3FECabId = A3FECabId;
+				Z56DETNroLinDet = A56DETNroLinDet;
+				Z168DetRetPercId = A168DetRetPercId;
+				sMode80 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0180( ) ;
+				Load0180( ) ;
+				Gx_mode = sMode80;
+			}
+			else
+			{
+				RcdFound80 = 0;
+				InitializeNonKey0180( ) ;
+				sMode80 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal0180( ) ;
+				Gx_mode = sMode80;
+			}
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0180( ) ;
+			}
+			pr_default.close(13);
+		}
+
+		protected void Insert0180( )
+		{
+			BeforeValidate0180( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0180( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM0180( 0) ;
+				CheckOptimisticConcurrency0180( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0180( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert0180( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000178 */
+							pr_default.execute(76, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId, n74DETCodRet, A74DETCodRet, n75DETTasa, A75DETTasa, n76DETMntSujetoaRet, A76DETMntSujetoaRet, n77DETValRetPerc, A77DETValRetPerc});
+							pr_default.close(76);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps") ;
+							if ( (pr_default.getStatus(76) == 1) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+								AnyError = 1;
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+				else
+				{
+					Load0180( ) ;
+				}
+				EndLevel0180( ) ;
+			}
+			CloseExtendedTableCursors0180( ) ;
+		}
+
+		protected void Update0180( )
+		{
+			BeforeValidate0180( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable0180( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency0180( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm0180( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate0180( ) ;
+						if ( AnyError == 0 )
+						{
+							/* Using cursor BC000179 */
+							pr_default.execute(77, new Object[] {n74DETCodRet, A74DETCodRet, n75DETTasa, A75DETTasa, n76DETMntSujetoaRet, A76DETMntSujetoaRet, n77DETValRetPerc, A77DETValRetPerc, A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+							pr_default.close(77);
+							dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps") ;
+							if ( (pr_default.getStatus(77) == 103) )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FEDetalleDETRetencPerceps"}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							DeferredUpdate0180( ) ;
+							if ( AnyError == 0 )
+							{
+								getByPrimaryKey0180( ) ;
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				EndLevel0180( ) ;
+			}
+			CloseExtendedTableCursors0180( ) ;
+		}
+
+		protected void DeferredUpdate0180( )
+		{
+		}
+
+		protected void BeforeInsert0180( )
+		{
+		}
+
+		protected void BeforeUpdate0180( )
+		{
+		}
+
+		protected void DisableAttributes0180( )
+		{
+		}
+
+		protected void InitializeNonKey0180( )
+		{
+			A74DETCodRet = "";
+			n74DETCodRet = false;
+			A75DETTasa = 0;
+			n75DETTasa = false;
+			A76DETMntSujetoaRet = 0;
+			n76DETMntSujetoaRet = false;
+			A77DETValRetPerc = 0;
+			n77DETValRetPerc = false;
 		}
 	}
 }

@@ -39,7 +39,21 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The messages that Load and Delete left, such as a key that is not stored.
+		/// Saves the invoice through the business component, in the caller's transaction: one that Load filled
+		/// is updated, a new one inserted; the rows of each level by their own mode.
+		/// </summary>
+		public void Save( )
+		{
+			if ( trn == null )
+			{
+				trn = new facturaelectronica_bc( context);
+				trn.SetSDT( this);
+			}
+			trn.Save( );
+		}
+
+		/// <summary>
+		/// The messages that Load, Save and Delete left, such as a key that is not stored.
 		/// </summary>
 		public msglist GetMessages( )
 		{
@@ -47,91 +61,91 @@ namespace GeneXus.Programs
 		}
 
 		public string gxTpr_Mode { get; set; } = "";
-		public short gxTpr_Feiddoctipocfe { get; set; }
-		public string gxTpr_Feiddocserie { get; set; } = "";
-		public long gxTpr_Feiddocnro { get; set; }
-		public DateTime gxTpr_Feiddocfchemis { get; set; }
-		public short gxTpr_Feiddoctipotraslado { get; set; }
-		public DateTime gxTpr_Feiddocperiododesde { get; set; }
-		public DateTime gxTpr_Feiddocperiodohasta { get; set; }
-		public short gxTpr_Feiddocmntbruto { get; set; }
-		public short gxTpr_Feiddocfmapago { get; set; }
-		public DateTime gxTpr_Feiddocfchvenc { get; set; }
-		public string gxTpr_Feiddocclauventa { get; set; } = "";
-		public short gxTpr_Feiddocmodventa { get; set; }
-		public short gxTpr_Feiddocviatransp { get; set; }
-		public long gxTpr_Feemirucemisor { get; set; }
-		public string gxTpr_Feemirznsoc { get; set; } = "";
-		public string gxTpr_Feeminomcomercial { get; set; } = "";
-		public string gxTpr_Feemigiroemis { get; set; } = "";
-		public string gxTpr_Feemicorreoemisor { get; set; } = "";
-		public string gxTpr_Feemiemisucursal { get; set; } = "";
-		public short gxTpr_Feemicdgdgisucur { get; set; }
-		public string gxTpr_Feemidomfiscal { get; set; } = "";
-		public string gxTpr_Feemiciudad { get; set; } = "";
-		public string gxTpr_Feemidepartamento { get; set; } = "";
-		public short gxTpr_Ferectipodocrecep { get; set; }
-		public string gxTpr_Fereccodpaisrecep { get; set; } = "";
-		public string gxTpr_Ferecdocrecep { get; set; } = "";
-		public string gxTpr_Ferecrznsocrecep { get; set; } = "";
-		public string gxTpr_Ferecdirrecep { get; set; } = "";
-		public string gxTpr_Ferecciudadrecep { get; set; } = "";
-		public string gxTpr_Ferecdeptorecep { get; set; } = "";
-		public string gxTpr_Ferecpaisrecep { get; set; } = "";
-		public int gxTpr_Fereccp { get; set; }
-		public string gxTpr_Ferecinfoadicional { get; set; } = "";
-		public string gxTpr_Fereclugardestent { get; set; } = "";
-		public string gxTpr_Fereccompraid { get; set; } = "";
-		public string gxTpr_Fetottpomoneda { get; set; } = "";
-		public decimal gxTpr_Fetottpocambio { get; set; }
-		public decimal gxTpr_Fetotmntnogrv { get; set; }
-		public decimal gxTpr_Fetotmntexpoyasim { get; set; }
-		public decimal gxTpr_Fetotmntimpuestoperc { get; set; }
-		public decimal gxTpr_Fetotmntivaensusp { get; set; }
-		public decimal gxTpr_Fetotmntnetoivatasamin { get; set; }
-		public decimal gxTpr_Fetotmntnetoivatasabasica { get; set; }
-		public decimal gxTpr_Fetotmntnetoivaotra { get; set; }
-		public decimal gxTpr_Fetotivatasamin { get; set; }
-		public decimal gxTpr_Fetotivatasabasica { get; set; }
-		public decimal gxTpr_Fetotmntivatasamin { get; set; }
-		public decimal gxTpr_Fetotmntivatasabasica { get; set; }
-		public decimal gxTpr_Fetotmntivaotra { get; set; }
-		public decimal gxTpr_Fetotmnttotal { get; set; }
-		public decimal gxTpr_Fetotmnttotretenido { get; set; }
-		public short gxTpr_Fetotcantlindet { get; set; }
-		public decimal gxTpr_Fetotmontonf { get; set; }
-		public decimal gxTpr_Fetotmntpagar { get; set; }
-		public DateTime gxTpr_Fecabtmstfirma { get; set; }
-		public string gxTpr_Fecabestadofactura { get; set; } = "";
-		public bool gxTpr_Fecabaptaresumen { get; set; }
-		public DateTime gxTpr_Fecabfecharesumen { get; set; }
-		public bool gxTpr_Fecabsuperatope { get; set; }
-		public long gxTpr_Fecaednro { get; set; }
-		public long gxTpr_Fecaehnro { get; set; }
-		public long gxTpr_Fecaena { get; set; }
-		public DateTime gxTpr_Fecaefa { get; set; }
-		public DateTime gxTpr_Fecaefvd { get; set; }
-		public string gxTpr_Feerror { get; set; } = "";
-		public string gxTpr_Fexmlfirmadosinsobre { get; set; } = "";
-		public string gxTpr_Fexmlfirmadosinsobreadenda { get; set; } = "";
-		public long gxTpr_Sobreid { get; set; }
-		public long gxTpr_Fenroordid { get; set; }
-		public long gxTpr_Sobreeeid { get; set; }
-		public long gxTpr_Fenroordidee { get; set; }
-		public string gxTpr_Feadenda { get; set; } = "";
-		public string gxTpr_Fecorreoreceptor { get; set; } = "";
-		public string gxTpr_Fehash { get; set; } = "";
-		public string gxTpr_Feqrlink { get; set; } = "";
-		public string gxTpr_Feestadoentreempresas { get; set; } = "";
-		public bool gxTpr_Fefacturaesexterna { get; set; }
-		public string gxTpr_Feqrimage { get; set; } = "";
-		public string gxTpr_Fefacturaidunico { get; set; } = "";
-		public short gxTpr_Fefacturasincronizada { get; set; }
-		public bool gxTpr_Fefininterfase { get; set; }
-		public string gxTpr_Feidunico { get; set; } = "";
-		public bool gxTpr_Ferespuestaconfirmada { get; set; }
-		public string gxTpr_Feqrimagename { get; set; } = "";
-		public string gxTpr_Feqrimagetype { get; set; } = "";
+		public short gxTpr_Feiddoctipocfe { get; set { field = value; gxTpr_Feiddoctipocfe_N = 0; } }
+		public string gxTpr_Feiddocserie { get; set { field = value; gxTpr_Feiddocserie_N = 0; } } = "";
+		public long gxTpr_Feiddocnro { get; set { field = value; gxTpr_Feiddocnro_N = 0; } }
+		public DateTime gxTpr_Feiddocfchemis { get; set { field = value; gxTpr_Feiddocfchemis_N = 0; } }
+		public short gxTpr_Feiddoctipotraslado { get; set { field = value; gxTpr_Feiddoctipotraslado_N = 0; } }
+		public DateTime gxTpr_Feiddocperiododesde { get; set { field = value; gxTpr_Feiddocperiododesde_N = 0; } }
+		public DateTime gxTpr_Feiddocperiodohasta { get; set { field = value; gxTpr_Feiddocperiodohasta_N = 0; } }
+		public short gxTpr_Feiddocmntbruto { get; set { field = value; gxTpr_Feiddocmntbruto_N = 0; } }
+		public short gxTpr_Feiddocfmapago { get; set { field = value; gxTpr_Feiddocfmapago_N = 0; } }
+		public DateTime gxTpr_Feiddocfchvenc { get; set { field = value; gxTpr_Feiddocfchvenc_N = 0; } }
+		public string gxTpr_Feiddocclauventa { get; set { field = value; gxTpr_Feiddocclauventa_N = 0; } } = "";
+		public short gxTpr_Feiddocmodventa { get; set { field = value; gxTpr_Feiddocmodventa_N = 0; } }
+		public short gxTpr_Feiddocviatransp { get; set { field = value; gxTpr_Feiddocviatransp_N = 0; } }
+		public long gxTpr_Feemirucemisor { get; set { field = value; gxTpr_Feemirucemisor_N = 0; } }
+		public string gxTpr_Feemirznsoc { get; set { field = value; gxTpr_Feemirznsoc_N = 0; } } = "";
+		public string gxTpr_Feeminomcomercial { get; set { field = value; gxTpr_Feeminomcomercial_N = 0; } } = "";
+		public string gxTpr_Feemigiroemis { get; set { field = value; gxTpr_Feemigiroemis_N = 0; } } = "";
+		public string gxTpr_Feemicorreoemisor { get; set { field = value; gxTpr_Feemicorreoemisor_N = 0; } } = "";
+		public string gxTpr_Feemiemisucursal { get; set { field = value; gxTpr_Feemiemisucursal_N = 0; } } = "";
+		public short gxTpr_Feemicdgdgisucur { get; set { field = value; gxTpr_Feemicdgdgisucur_N = 0; } }
+		public string gxTpr_Feemidomfiscal { get; set { field = value; gxTpr_Feemidomfiscal_N = 0; } } = "";
+		public string gxTpr_Feemiciudad { get; set { field = value; gxTpr_Feemiciudad_N = 0; } } = "";
+		public string gxTpr_Feemidepartamento { get; set { field = value; gxTpr_Feemidepartamento_N = 0; } } = "";
+		public short gxTpr_Ferectipodocrecep { get; set { field = value; gxTpr_Ferectipodocrecep_N = 0; } }
+		public string gxTpr_Fereccodpaisrecep { get; set { field = value; gxTpr_Fereccodpaisrecep_N = 0; } } = "";
+		public string gxTpr_Ferecdocrecep { get; set { field = value; gxTpr_Ferecdocrecep_N = 0; } } = "";
+		public string gxTpr_Ferecrznsocrecep { get; set { field = value; gxTpr_Ferecrznsocrecep_N = 0; } } = "";
+		public string gxTpr_Ferecdirrecep { get; set { field = value; gxTpr_Ferecdirrecep_N = 0; } } = "";
+		public string gxTpr_Ferecciudadrecep { get; set { field = value; gxTpr_Ferecciudadrecep_N = 0; } } = "";
+		public string gxTpr_Ferecdeptorecep { get; set { field = value; gxTpr_Ferecdeptorecep_N = 0; } } = "";
+		public string gxTpr_Ferecpaisrecep { get; set { field = value; gxTpr_Ferecpaisrecep_N = 0; } } = "";
+		public int gxTpr_Fereccp { get; set { field = value; gxTpr_Fereccp_N = 0; } }
+		public string gxTpr_Ferecinfoadicional { get; set { field = value; gxTpr_Ferecinfoadicional_N = 0; } } = "";
+		public string gxTpr_Fereclugardestent { get; set { field = value; gxTpr_Fereclugardestent_N = 0; } } = "";
+		public string gxTpr_Fereccompraid { get; set { field = value; gxTpr_Fereccompraid_N = 0; } } = "";
+		public string gxTpr_Fetottpomoneda { get; set { field = value; gxTpr_Fetottpomoneda_N = 0; } } = "";
+		public decimal gxTpr_Fetottpocambio { get; set { field = value; gxTpr_Fetottpocambio_N = 0; } }
+		public decimal gxTpr_Fetotmntnogrv { get; set { field = value; gxTpr_Fetotmntnogrv_N = 0; } }
+		public decimal gxTpr_Fetotmntexpoyasim { get; set { field = value; gxTpr_Fetotmntexpoyasim_N = 0; } }
+		public decimal gxTpr_Fetotmntimpuestoperc { get; set { field = value; gxTpr_Fetotmntimpuestoperc_N = 0; } }
+		public decimal gxTpr_Fetotmntivaensusp { get; set { field = value; gxTpr_Fetotmntivaensusp_N = 0; } }
+		public decimal gxTpr_Fetotmntnetoivatasamin { get; set { field = value; gxTpr_Fetotmntnetoivatasamin_N = 0; } }
+		public decimal gxTpr_Fetotmntnetoivatasabasica { get; set { field = value; gxTpr_Fetotmntnetoivatasabasica_N = 0; } }
+		public decimal gxTpr_Fetotmntnetoivaotra { get; set { field = value; gxTpr_Fetotmntnetoivaotra_N = 0; } }
+		public decimal gxTpr_Fetotivatasamin { get; set { field = value; gxTpr_Fetotivatasamin_N = 0; } }
+		public decimal gxTpr_Fetotivatasabasica { get; set { field = value; gxTpr_Fetotivatasabasica_N = 0; } }
+		public decimal gxTpr_Fetotmntivatasamin { get; set { field = value; gxTpr_Fetotmntivatasamin_N = 0; } }
+		public decimal gxTpr_Fetotmntivatasabasica { get; set { field = value; gxTpr_Fetotmntivatasabasica_N = 0; } }
+		public decimal gxTpr_Fetotmntivaotra { get; set { field = value; gxTpr_Fetotmntivaotra_N = 0; } }
+		public decimal gxTpr_Fetotmnttotal { get; set { field = value; gxTpr_Fetotmnttotal_N = 0; } }
+		public decimal gxTpr_Fetotmnttotretenido { get; set { field = value; gxTpr_Fetotmnttotretenido_N = 0; } }
+		public short gxTpr_Fetotcantlindet { get; set { field = value; gxTpr_Fetotcantlindet_N = 0; } }
+		public decimal gxTpr_Fetotmontonf { get; set { field = value; gxTpr_Fetotmontonf_N = 0; } }
+		public decimal gxTpr_Fetotmntpagar { get; set { field = value; gxTpr_Fetotmntpagar_N = 0; } }
+		public DateTime gxTpr_Fecabtmstfirma { get; set { field = value; gxTpr_Fecabtmstfirma_N = 0; } }
+		public string gxTpr_Fecabestadofactura { get; set { field = value; gxTpr_Fecabestadofactura_N = 0; } } = "";
+		public bool gxTpr_Fecabaptaresumen { get; set { field = value; gxTpr_Fecabaptaresumen_N = 0; } }
+		public DateTime gxTpr_Fecabfecharesumen { get; set { field = value; gxTpr_Fecabfecharesumen_N = 0; } }
+		public bool gxTpr_Fecabsuperatope { get; set { field = value; gxTpr_Fecabsuperatope_N = 0; } }
+		public long gxTpr_Fecaednro { get; set { field = value; gxTpr_Fecaednro_N = 0; } }
+		public long gxTpr_Fecaehnro { get; set { field = value; gxTpr_Fecaehnro_N = 0; } }
+		public long gxTpr_Fecaena { get; set { field = value; gxTpr_Fecaena_N = 0; } }
+		public DateTime gxTpr_Fecaefa { get; set { field = value; gxTpr_Fecaefa_N = 0; } }
+		public DateTime gxTpr_Fecaefvd { get; set { field = value; gxTpr_Fecaefvd_N = 0; } }
+		public string gxTpr_Feerror { get; set { field = value; gxTpr_Feerror_N = 0; } } = "";
+		public string gxTpr_Fexmlfirmadosinsobre { get; set { field = value; gxTpr_Fexmlfirmadosinsobre_N = 0; } } = "";
+		public string gxTpr_Fexmlfirmadosinsobreadenda { get; set { field = value; gxTpr_Fexmlfirmadosinsobreadenda_N = 0; } } = "";
+		public long gxTpr_Sobreid { get; set { field = value; gxTpr_Sobreid_N = 0; } }
+		public long gxTpr_Fenroordid { get; set { field = value; gxTpr_Fenroordid_N = 0; } }
+		public long gxTpr_Sobreeeid { get; set { field = value; gxTpr_Sobreeeid_N = 0; } }
+		public long gxTpr_Fenroordidee { get; set { field = value; gxTpr_Fenroordidee_N = 0; } }
+		public string gxTpr_Feadenda { get; set { field = value; gxTpr_Feadenda_N = 0; } } = "";
+		public string gxTpr_Fecorreoreceptor { get; set { field = value; gxTpr_Fecorreoreceptor_N = 0; } } = "";
+		public string gxTpr_Fehash { get; set { field = value; gxTpr_Fehash_N = 0; } } = "";
+		public string gxTpr_Feqrlink { get; set { field = value; gxTpr_Feqrlink_N = 0; } } = "";
+		public string gxTpr_Feestadoentreempresas { get; set { field = value; gxTpr_Feestadoentreempresas_N = 0; } } = "";
+		public bool gxTpr_Fefacturaesexterna { get; set { field = value; gxTpr_Fefacturaesexterna_N = 0; } }
+		public string gxTpr_Feqrimage { get; set { field = value; gxTpr_Feqrimage_N = 0; } } = "";
+		public string gxTpr_Fefacturaidunico { get; set { field = value; gxTpr_Fefacturaidunico_N = 0; } } = "";
+		public short gxTpr_Fefacturasincronizada { get; set { field = value; gxTpr_Fefacturasincronizada_N = 0; } }
+		public bool gxTpr_Fefininterfase { get; set { field = value; gxTpr_Fefininterfase_N = 0; } }
+		public string gxTpr_Feidunico { get; set { field = value; gxTpr_Feidunico_N = 0; } } = "";
+		public bool gxTpr_Ferespuestaconfirmada { get; set { field = value; gxTpr_Ferespuestaconfirmada_N = 0; } }
+		public string gxTpr_Feqrimagename { get; set { field = value; gxTpr_Feqrimagename_N = 0; } } = "";
+		public string gxTpr_Feqrimagetype { get; set { field = value; gxTpr_Feqrimagetype_N = 0; } } = "";
 		public long gxTpr_Empresaid { get; set; }
 		public DateTime gxTpr_Fefechaalta { get; set; }
 		public long gxTpr_Fecabid { get; set; }
