@@ -7,8 +7,8 @@ using Xunit;
 namespace FacturaElectronica.Tests
 {
 	/// <summary>
-	/// The FacturaElectronica business component loading an invoice into its SDT, and the next-id
-	/// procedure that it calls on insert.
+	/// The FacturaElectronica business component loading, saving and deleting an invoice through its SDT,
+	/// and the next-id procedure that it calls on insert.
 	/// </summary>
 	public class FacturaElectronicaTests
 	{
@@ -122,6 +122,88 @@ namespace FacturaElectronica.Tests
 			Assert.Equal( new[] {"FEFactura: el registro fue modificado por otro usuario"}, factura.GetMessages( ) );
 			context.CommitDataStores( "test" );
 			Assert.Equal( 14L, Rows( 7 ) );
+		}
+
+		[Fact]
+		public void SaveOfANewInvoiceInsertsItAndItsRowsUnderTheNextFECabIdOfCompanyOne( )
+		{
+			StoreInvoiceWithRows( 4 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.gxTpr_Fefechaalta = Day;
+			factura.gxTpr_Feiddocserie = "B";
+			factura.gxTpr_Fetotmnttotal = 90;
+			factura.gxTpr_Fefacturaidunico_N = 1;
+			factura.gxTpr_Emitelefonos.Add( new SdtFacturaElectronica_EmiTelefonos( context ) {gxTpr_Feemitelefono = "24001234"} );
+			SdtFacturaElectronica_Detalle linea = new SdtFacturaElectronica_Detalle( context ) {gxTpr_Detnrolindet = 1, gxTpr_Detnomitem = "Clavo", gxTpr_Detmontoitem = 100};
+			linea.gxTpr_Detcoditems.Add( new SdtFacturaElectronica_Detalle_DETCodItems( context ) {gxTpr_Detcoditemid = 1, gxTpr_Dettpocod = "INT1", gxTpr_Detcod = "C-1"} );
+			linea.gxTpr_Detsubdescuentos.Add( new SdtFacturaElectronica_Detalle_DETSubDescuentos( context ) {gxTpr_Detdescid = 1, gxTpr_Detdesctipo = 1, gxTpr_Detdescval = 10} );
+			factura.gxTpr_Detalle.Add( linea );
+			factura.gxTpr_Mediospago.Add( new SdtFacturaElectronica_MediosPago( context ) {gxTpr_Mpnrolinmp = 1, gxTpr_Mpglosamp = "Efectivo", gxTpr_Mpvalorpago = 90} );
+			factura.Save( );
+			Assert.Empty( factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( (1L, 5L, "UPD", 10m), (factura.gxTpr_Empresaid, factura.gxTpr_Fecabid, factura.gxTpr_Mode, factura.gxTpr_Detalle.Item( 1 ).gxTpr_Detsubdescuentos.Item( 1 ).gxTpr_Detdescval_Z) );
+			Assert.Equal( "B|90|1", db.Scalar( "SELECT [FEIDDocSerie] || '|' || [FETOTMntTotal] || '|' || ([FEFacturaIdUnico] IS NULL) FROM [FEFactura] WHERE [EmpresaId] = 1 AND [FECabId] = 5" ) );
+			Assert.Equal( "24001234|Clavo|C-1|10|Efectivo", db.Scalar( "SELECT t.[FEEMITelefono] || '|' || d.[DETNomItem] || '|' || c.[DETCod] || '|' || s.[DETDescVal] || '|' || m.[MPGlosaMP] FROM [FEEmiTelefonos] t, [FEDetalle] d, [FEDetalleDETCodItems] c, "
+				+ "[FEDetalleDetSubDescuentos] s, [FEMediosPago] m WHERE t.[FECabId] = 5 AND d.[FECabId] = 5 AND c.[FECabId] = 5 AND s.[FECabId] = 5 AND m.[FECabId] = 5" ) );
+			Assert.Equal( (6L, 14L), (Rows( 5 ), Rows( 4 )) );
+		}
+
+		[Fact]
+		public void SaveOfALoadedInvoiceUpdatesDeletesAndInsertsRowsByTheirModeAndASecondSaveUpdatesAgain( )
+		{
+			StoreInvoiceWithRows( 7 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.Load( 1, Day, 7 );
+			factura.gxTpr_Fecabestadofactura = "AN";
+			factura.gxTpr_Detalle.Item( 1 ).gxTpr_Detmontoitem = 260;
+			factura.gxTpr_Detalle.Item( 2 ).gxTpr_Mode = "DLT";
+			SdtFacturaElectronica_Detalle linea = new SdtFacturaElectronica_Detalle( context ) {gxTpr_Detnrolindet = 3, gxTpr_Detnomitem = "Arandela"};
+			linea.gxTpr_Detsubrecargos.Add( new SdtFacturaElectronica_Detalle_DETSubRecargos( context ) {gxTpr_Detrecargoid = 1, gxTpr_Detrecargotipo = 1, gxTpr_Detrecargoval = 4} );
+			factura.gxTpr_Detalle.Add( linea );
+			factura.Save( );
+			Assert.Empty( factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( "AN|370", db.Scalar( "SELECT [FECabEstadoFactura] || '|' || [FETOTMntTotal] FROM [FEFactura] WHERE [FECabId] = 7" ) );
+			Assert.Equal( "1 Tornillo 260,3 Arandela 0", db.Scalar( "SELECT GROUP_CONCAT([DETNroLinDet] || ' ' || [DETNomItem] || ' ' || [DETMontoItem]) FROM (SELECT * FROM [FEDetalle] WHERE [FECabId] = 7 ORDER BY [DETNroLinDet])" ) );
+			Assert.Equal( "1,3|1", db.Scalar( "SELECT (SELECT GROUP_CONCAT([DETNroLinDet]) FROM [FEDetalleDETSubRecargos] WHERE [FECabId] = 7) || '|' || (SELECT GROUP_CONCAT([DETNroLinDet]) FROM [FEDetalleDETCodItems] WHERE [FECabId] = 7)" ) );
+			Assert.Equal( (14L, "UPD", 2, 260m), (Rows( 7 ), factura.gxTpr_Mode, factura.gxTpr_Detalle.Count, factura.gxTpr_Detalle.Item( 1 ).gxTpr_Detmontoitem_Z) );
+			factura.gxTpr_Feiddocserie = "C";
+			factura.Save( );
+			Assert.Empty( factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( "C", db.Scalar( "SELECT [FEIDDocSerie] FROM [FEFactura] WHERE [FECabId] = 7" ) );
+		}
+
+		[Fact]
+		public void SaveOfAHeaderChangedSinceTheLoadLeavesWasChangedAndWritesNothing( )
+		{
+			StoreInvoiceWithRows( 7 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.Load( 1, Day, 7 );
+			context.CommitDataStores( "test" );
+			db.Exec( "UPDATE [FEFactura] SET [FETOTMntTotal] = 380 WHERE [FECabId] = 7" );
+			factura.gxTpr_Feiddocserie = "C";
+			factura.gxTpr_Detalle.Item( 2 ).gxTpr_Mode = "DLT";
+			factura.Save( );
+			Assert.Equal( new[] {"FEFactura: el registro fue modificado por otro usuario"}, factura.GetMessages( ) );
+			context.CommitDataStores( "test" );
+			Assert.Equal( ("A", 14L), (db.Scalar( "SELECT [FEIDDocSerie] FROM [FEFactura] WHERE [FECabId] = 7" ), Rows( 7 )) );
+		}
+
+		[Fact]
+		public void SaveOfARowInsertedUnderAKeyAlreadyStoredLeavesNoUpdate( )
+		{
+			StoreInvoiceWithRows( 7 );
+			IGxContext context = Context( );
+			SdtFacturaElectronica factura = new SdtFacturaElectronica( context );
+			factura.Load( 1, Day, 7 );
+			factura.gxTpr_Subtotalinfo.Item( 1 ).gxTpr_Mode = "INS";
+			factura.Save( );
+			Assert.Equal( new[] {"El registro ya existe"}, factura.GetMessages( ) );
 		}
 
 		[Fact]
