@@ -159,6 +159,7 @@ namespace FacturaElectronica.Tests
 			factura.Load( 1, Day, 7 );
 			factura.gxTpr_Fecabestadofactura = "AN";
 			factura.gxTpr_Detalle.Item( 1 ).gxTpr_Detmontoitem = 260;
+			factura.gxTpr_Detalle.Item( 1 ).gxTpr_Mode = "";
 			factura.gxTpr_Detalle.Item( 2 ).gxTpr_Mode = "DLT";
 			SdtFacturaElectronica_Detalle linea = new SdtFacturaElectronica_Detalle( context ) {gxTpr_Detnrolindet = 3, gxTpr_Detnomitem = "Arandela"};
 			linea.gxTpr_Detsubrecargos.Add( new SdtFacturaElectronica_Detalle_DETSubRecargos( context ) {gxTpr_Detrecargoid = 1, gxTpr_Detrecargotipo = 1, gxTpr_Detrecargoval = 4} );
