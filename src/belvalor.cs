@@ -117,10 +117,9 @@ namespace GeneXus.Programs {
 			AV25FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
 			AV30GXLvl10 = 0;
 			/* Using cursor P004H2 */
-			pr_default.execute(0);
-			// Reads until the cursor reports status 101. There is no WHERE clause, so every
-			// FEFactura row is a candidate. Rows come in ascending FEFacturaSincronizada order
-			// (NULLs first in SQL Server), then by estado.
+			pr_default.execute(0, new Object[] {(short)1});
+			// Reads until the cursor reports status 101. Only FEFactura rows not synchronised yet
+			// (FEFacturaSincronizada NULL or other than 1) are read, NULLs first, then by estado.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A1EmpresaId = P004H2_A1EmpresaId[0];
@@ -187,11 +186,15 @@ namespace GeneXus.Programs {
 			AV23ContenidoSobre = AV23ContenidoSobre + "</Caratula></EnvioCFE_Interno>";
 			GX_msglist.addItem(AV23ContenidoSobre);
 			GX_msglist.addItem(StringUtil.Str( (decimal)(AV27EmpresaRUC), 12, 0));
-			// Rows were already updated but are not committed yet. cleanup commits them whatever
-			// AV17error or the reply contains.
+			// Rows were already updated but are not committed yet. An upload error rolls them back,
+			// so they are sent again by the next run; else cleanup commits them.
 			AV16O_WSSubirDocumento.execute( AV27EmpresaRUC, AV23ContenidoSobre, ref  AV18outXML, ref  AV11SincErrorMsg, ref  AV17error) ;
 			GX_msglist.addItem(AV18outXML);
 			GX_msglist.addItem(AV11SincErrorMsg);
+			if ( AV17error )
+			{
+				context.RollbackDataStores("cmd_sincronizarFacturas");
+			}
 			cleanup();
 		}
 
@@ -315,6 +318,7 @@ namespace GeneXus.Programs {
 			 {
 				Object[] prmP004H2;
 				 prmP004H2 = new Object[] {
+				new Object[] {"@FEFacturaSincronizada",SqlDbType.SmallInt,1,0}
 				};
 				Object[] prmP004H3;
 				 prmP004H3 = new Object[] {
@@ -335,7 +339,7 @@ namespace GeneXus.Programs {
 				// UPDLOCK on FEFactura holds the rows read until commit. NOLOCK on Empresa reads
 				// company data without waiting on other locks.
 				def= new CursorDef[] {
-					new CursorDef("P004H2", "SELECT T1.[EmpresaId], T1.[FEFacturaIdUnico], T1.[FECabId], T2.[EmpresaInstalacionID], T1.[FEXMLFirmadoSinSobreAdenda], T2.[EmpresaRUC], T1.[FECabEstadoFactura], T1.[FEFacturaSincronizada], T1.[FEFechaAlta] FROM ([FEFactura] T1 WITH (UPDLOCK) INNER JOIN [Empresa] T2 WITH (NOLOCK) ON T2.[EmpresaId] = T1.[EmpresaId]) ORDER BY T1.[FEFacturaSincronizada], T1.[FECabEstadoFactura] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004H2,1, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P004H2", "SELECT T1.[EmpresaId], T1.[FEFacturaIdUnico], T1.[FECabId], T2.[EmpresaInstalacionID], T1.[FEXMLFirmadoSinSobreAdenda], T2.[EmpresaRUC], T1.[FECabEstadoFactura], T1.[FEFacturaSincronizada], T1.[FEFechaAlta] FROM ([FEFactura] T1 WITH (UPDLOCK) INNER JOIN [Empresa] T2 WITH (NOLOCK) ON T2.[EmpresaId] = T1.[EmpresaId]) WHERE T1.[FEFacturaSincronizada] IS NULL OR T1.[FEFacturaSincronizada] <> @FEFacturaSincronizada ORDER BY T1.[FEFacturaSincronizada], T1.[FECabEstadoFactura] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004H2,1, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004H3", "UPDATE [FEFactura] SET [FEFacturaIdUnico]=@FEFacturaIdUnico, [FEFacturaSincronizada]=@FEFacturaSincronizada  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004H3)
 					,new CursorDef("P004H4", "UPDATE [FEFactura] SET [FEFacturaIdUnico]=@FEFacturaIdUnico, [FEFacturaSincronizada]=@FEFacturaSincronizada  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004H4)
 				};
@@ -376,6 +380,9 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					break;
 				// parms follows the execute call: a null flag before each nullable value, then the
 				// three key values in WHERE order.
 				case 1 :

@@ -67,20 +67,22 @@ namespace FacturaElectronica.Tests
 		}
 
 		[Fact]
-		public void UploadsEveryInvoiceAndMarksItSynchronised( )
+		public void UploadsEveryUnsynchronisedInvoiceAndMarksItSynchronised( )
 		{
 			Invoice( 1, "CAJA01-1", 0, "<CFE>1</CFE>" );
 			Invoice( 2, "  ", 0, "<CFE>2</CFE>" );
 			Invoice( 3, null, null, null );
+			Invoice( 4, "CAJA01-4", 1, "<CFE>4</CFE>" );
 			var (code, output) = Run( db.Config );
 			Assert.Equal( 0, code );
 			Assert.Contains( "<CFE_Adenda><CFE>1</CFE><Adenda>xx</Adenda><CorreoReceptor>xx@xx.com</CorreoReceptor><IDUnico>CAJA01-1</IDUnico></CFE_Adenda>", output );
 			Assert.Contains( "<CFE_Adenda><Adenda>xx</Adenda><CorreoReceptor>xx@xx.com</CorreoReceptor><IDUnico>CAJA01x3</IDUnico></CFE_Adenda>", output );
 			Assert.Contains( "<RUC>210000000012</RUC><CantCFE>3</CantCFE>", output );
 			Assert.Contains( "RUC 210000000012: 3 CFE CAJA01x3,CAJA01-1,CAJA01x2", service.ToString( ) );
+			Assert.DoesNotContain( "<CFE>4</CFE>", output );
 			Assert.Equal( "CAJA01x2", Field( "FEFacturaIdUnico", 2 ) );
 			Assert.Equal( "CAJA01x3", Field( "FEFacturaIdUnico", 3 ) );
-			Assert.Equal( 3L, db.Scalar( "SELECT COUNT(*) FROM [FEFactura] WHERE [FEFacturaSincronizada] = 1" ) );
+			Assert.Equal( 4L, db.Scalar( "SELECT COUNT(*) FROM [FEFactura] WHERE [FEFacturaSincronizada] = 1" ) );
 		}
 
 		[Fact]
@@ -109,24 +111,25 @@ namespace FacturaElectronica.Tests
 		}
 
 		[Fact]
-		public void AnErrorAnswerIsPrintedAndTheRowsAreStillCommitted( )
+		public void AnErrorAnswerIsPrintedAndTheRowsAreRolledBack( )
 		{
 			Invoice( 1, "CAJA01-1", 0, "<CFE>1" );
 			var (code, output) = Run( db.Config );
 			Assert.Equal( 0, code );
 			Assert.Contains( "WSSubirDocumento 400: Sobre mal formado", output );
-			Assert.Equal( 1L, Field( "FEFacturaSincronizada", 1 ) );
+			Assert.Equal( 0L, Field( "FEFacturaSincronizada", 1 ) );
 		}
 
 		[Fact]
-		public void AServiceThatIsDownIsPrintedAndTheRowsAreStillCommitted( )
+		public void AServiceThatIsDownIsPrintedAndTheRowsAreRolledBack( )
 		{
 			listener.Close( );
-			Invoice( 1, "CAJA01-1", 0, "<CFE>1</CFE>" );
+			Invoice( 1, "", 0, "<CFE>1</CFE>" );
 			var (code, output) = Run( db.Config );
 			Assert.Equal( 0, code );
 			Assert.Contains( "WSSubirDocumento: ", output );
-			Assert.Equal( 1L, Field( "FEFacturaSincronizada", 1 ) );
+			Assert.Equal( 0L, Field( "FEFacturaSincronizada", 1 ) );
+			Assert.Equal( "", Field( "FEFacturaIdUnico", 1 ) );
 		}
 
 		[Fact]

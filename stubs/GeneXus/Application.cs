@@ -19,6 +19,7 @@ namespace GeneXus.Application
 		void SetDefaultTheme( string theme );
 		void SetSubmitInitialConfig( IGxContext context );
 		void CommitDataStores( string program );
+		void RollbackDataStores( string program );
 		void CloseConnections( );
 		string GetMessage( string id, string lang );
 		string GetMessage( string id, object[] args );
@@ -61,6 +62,14 @@ namespace GeneXus.Application
 			foreach ( IGxDataStore ds in DataStores.Values )
 			{
 				ds.Commit( );
+			}
+		}
+
+		public void RollbackDataStores( string program )
+		{
+			foreach ( IGxDataStore ds in DataStores.Values )
+			{
+				ds.Rollback( );
 			}
 		}
 

@@ -40,6 +40,7 @@ namespace GeneXus.Data.NTier
 		SmartCacheProvider SmartCacheProvider { get; }
 		SqliteCommand CreateCommand( );
 		void Commit( );
+		void Rollback( );
 		void Close( );
 	}
 
@@ -78,10 +79,15 @@ namespace GeneXus.Data.NTier
 			transaction = null;
 		}
 
-		public void Close( )
+		public void Rollback( )
 		{
 			transaction?.Rollback( );
 			transaction = null;
+		}
+
+		public void Close( )
+		{
+			Rollback( );
 			connection?.Dispose( );
 			connection = null;
 		}
