@@ -209,10 +209,10 @@ namespace GeneXus.Programs
 				n315FEQRImageName = BC000140_n315FEQRImageName[0];
 				// The image's file-type and file-name attributes are derived here from the stored
 				// name and type columns, so they must be assigned after those columns are read.
-				A314FEQRImage_Filetype = A315FEQRImageName;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A316FEQRImageType = BC000140_A316FEQRImageType[0];
 				n316FEQRImageType = BC000140_n316FEQRImageType[0];
-				A314FEQRImage_Filename = A316FEQRImageType;
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				// The company id is taken from the row as well. Later code that relies on
 				// A1EmpresaId sees the company of the fetched record.
 				A1EmpresaId = BC000140_A1EmpresaId[0];
@@ -424,11 +424,11 @@ namespace GeneXus.Programs
 				n315FEQRImageName = BC000140_n315FEQRImageName[0];
 				// Derived from the name column just read; the order relative to the preceding
 				// assignment matters.
-				A314FEQRImage_Filetype = A315FEQRImageName;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A316FEQRImageType = BC000140_A316FEQRImageType[0];
 				n316FEQRImageType = BC000140_n316FEQRImageType[0];
 				// Derived from the type column just read, so it must follow that assignment.
-				A314FEQRImage_Filename = A316FEQRImageType;
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				A1EmpresaId = BC000140_A1EmpresaId[0];
 				A157SobreId = BC000140_A157SobreId[0];
 				n157SobreId = BC000140_n157SobreId[0];
